@@ -1,0 +1,15 @@
+using System;
+using weltaRia.MelbeMex.Model.Common.Enums;
+
+namespace weltaRia.MelbeMex.Model.Entities
+{
+    /// <summary>
+    /// A promotion code name and its type.
+    /// </summary>
+    public class PromotionCodeDetails
+    {
+        public string Name { get; set; }
+
+        public PromotionCodeDetailsType Type { get; set; }
+    }
+}
