@@ -1,0 +1,34 @@
+// Stand-in for the phone: launches the activity marked MainLauncher, prints the screen as text and
+// reads `tap <id>`, `type <id> <text>`, `back` and `quit` from standard input (an empty line prints again).
+using System;
+using AndroidStub;
+
+namespace Device
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            AndroidStub.Device.Launch(typeof(weltaRia.Resource).Assembly);
+            AndroidStub.Device.Settle();
+            Console.Write(AndroidStub.Device.Screen());
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+                string error = null;
+                var command = parts.Length > 0 ? parts[0] : "";
+                if (command == "quit") break;
+                if (command == "tap" && parts.Length > 1) error = AndroidStub.Device.Tap(parts[1]);
+                else if (command == "type" && parts.Length > 1) error = AndroidStub.Device.Type(parts[1], parts.Length > 2 ? parts[2] : "");
+                else if (command == "back") AndroidStub.Device.Back();
+                else if (command != "") error = "commands: tap <id>[:n], type <id> <text>, back, quit";
+                if (error != null) Console.WriteLine("! " + error);
+                AndroidStub.Device.Settle();
+                Console.Write(AndroidStub.Device.Screen());
+                if (AndroidStub.Device.CurrentActivity == null) break;
+            }
+            return 0;
+        }
+    }
+}
