@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using weltaRia.MelbeMex.Model.Common.Interfaces;
 using weltaRia.MelbeMex.Model.DataResults.Poi;
 
 namespace weltaRia.MelbeMex.Model.Entities

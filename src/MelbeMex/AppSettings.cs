@@ -1,0 +1,66 @@
+using System.IO;
+using Newtonsoft.Json;
+using weltaRia.MelbeMex.Interfaces;
+using weltaRia.MelbeMex.Model.Common;
+using weltaRia.MelbeMex.Model.DataResults.Poi;
+using weltaRia.MelbeMex.Model.Entities;
+
+namespace weltaRia.MelbeMex
+{
+    /// <summary>
+    /// The app's settings: those shipped in the settings asset, and the rider's and area's data
+    /// as the app learns them.
+    /// </summary>
+    public class AppSettings
+    {
+        public const string SettingsAssetName = "AppSettings.json";
+
+        private static AppSettings _instance;
+        public static AppSettings Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    _instance = new AppSettings();
+                }
+                return _instance;
+            }
+        }
+
+        private AppSettings()
+        {
+            using (var reader = new StreamReader(Android.App.Application.Context.Assets.Open(SettingsAssetName)))
+            {
+                DeviceSettings = JsonConvert.DeserializeObject<DeviceSettings>(reader.ReadToEnd());
+            }
+            HostURL = DeviceSettings.DefaultHostURL;
+        }
+
+        #region Settings asset
+
+        public IDeviceSettings DeviceSettings { get; }
+
+        /// <summary>
+        /// The server every request goes to; starts as the asset's DefaultHostURL.
+        /// </summary>
+        public string HostURL { get; set; }
+
+        public string DateTimeFormat => DeviceSettings.DateTimeFormat;
+
+        #endregion
+
+        #region Rider and area data
+
+        public AccountDetails Account { get; set; }
+
+        public POIPolygonsResponseData POIPolygonsResponseData { get; set; }
+
+        /// <summary>
+        /// The area's settings from the server; null until they arrive.
+        /// </summary>
+        public DefaultAppSettings RemoteAppSettings { get; set; }
+
+        #endregion
+    }
+}

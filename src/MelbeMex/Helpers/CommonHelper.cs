@@ -1,0 +1,32 @@
+using weltaRia.MelbeMex.Model.Common;
+
+namespace weltaRia.MelbeMex.Helpers
+{
+    public class CommonHelper
+    {
+        private static readonly CommonHelper _instance = new CommonHelper();
+        public static CommonHelper Instance => _instance;
+
+        private readonly DefaultAppSettings _defaultAppSettings = new DefaultAppSettings();
+
+        private CommonHelper()
+        {
+        }
+
+        /// <summary>
+        /// The area's settings from the server, or the built-in defaults until they arrive; never null.
+        /// </summary>
+        public DefaultAppSettings GetRemoteAppSettings()
+        {
+            return AppSettings.Instance.RemoteAppSettings ?? _defaultAppSettings;
+        }
+
+        /// <summary>
+        /// Seconds between booking status updates while the app is in the foreground.
+        /// </summary>
+        public int GetForegroundStatusUpdateInterval()
+        {
+            return GetRemoteAppSettings().ForegroundStatusUpdateIntervalSeconds;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace weltaRia.MelbeMex.Model.Entities
+{
+    /// <summary>
+    /// The rider's sign-in details.
+    /// </summary>
+    public class Login
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+
+namespace weltaRia.MelbeMex
+{
+    /// <summary>
+    /// One absolute URL per server endpoint, built from AppSettings.HostURL each time it is read.
+    /// </summary>
+    public class WebAPIUrls
+    {
+        private static readonly WebAPIUrls _instance = new WebAPIUrls();
+        public static WebAPIUrls Instance => _instance;
+
+        private WebAPIUrls()
+        {
+        }
+
+        public string Log => Url("api/log");
+
+        private static string Url(string path)
+        {
+            var host = AppSettings.Instance.HostURL;
+            return new Uri(new Uri(host.EndsWith("/") ? host : host + "/"), path).ToString();
+        }
+    }
+}
