@@ -1,6 +1,8 @@
 // Stand-in for the phone: launches the activity marked MainLauncher, prints the screen as text and
 // reads `tap <id>`, `type <id> <text>`, `back` and `quit` from standard input (an empty line prints again).
+// The booking server stand-in runs in this process, on the port of the app's host URL setting.
 using System;
+using System.IO;
 using AndroidStub;
 
 namespace Device
@@ -9,6 +11,7 @@ namespace Device
     {
         public static int Main(string[] args)
         {
+            using var server = StartServer();
             AndroidStub.Device.Launch(typeof(weltaRia.Resource).Assembly);
             AndroidStub.Device.Settle();
             Console.Write(AndroidStub.Device.Screen());
@@ -29,6 +32,21 @@ namespace Device
                 if (AndroidStub.Device.CurrentActivity == null) break;
             }
             return 0;
+        }
+
+        static IDisposable StartServer()
+        {
+            var port = new Uri(weltaRia.MelbeMex.AppSettings.Instance.HostURL).Port;
+            try
+            {
+                return Server.ServerHost.Start(port);
+            }
+            catch (IOException ex)
+            {
+                // e.g. a server already listening there: the app talks to that one.
+                Console.Error.WriteLine($"Booking server stand-in not started on port {port}: {ex.Message}");
+                return null;
+            }
         }
     }
 }
