@@ -100,8 +100,8 @@ namespace weltaRia.Fragments.Dialogs
 
 
         /// <summary>
-        /// Restores the action bar and its custom view that SetFragmentTitle hid, then removes this
-        /// fragment; shared by tap, timer and back.
+        /// Restores the action bar and its custom view that SetFragmentTitle hid, removes this
+        /// fragment and runs the continue action; shared by tap and timer (back does the same).
         /// </summary>
         private void BtnContinue_Click(object sender, EventArgs e)
         {
@@ -114,6 +114,7 @@ namespace weltaRia.Fragments.Dialogs
             // Direct cast, unlike the null-conditional calls above: this throws if the host is not
             // an AppCompatActivity.
             FragmentsManager.Instance.RemoveFragment((AppCompatActivity)Activity, this, true, true);
+            _continueAction?.Invoke();
         }
 
 
@@ -141,6 +142,7 @@ namespace weltaRia.Fragments.Dialogs
             (Activity as AppCompatActivity)?.SupportActionBar?.SetDisplayShowCustomEnabled(true);
             
             FragmentsManager.Instance.RemoveFragment((AppCompatActivity)Activity, this, true, true);
+            _continueAction?.Invoke();
         }
     }
 }

@@ -57,7 +57,12 @@ namespace AndroidX.AppCompat.App
     public partial class AppCompatActivity : Fragment.App.FragmentActivity
     {
         public ActionBar SupportActionBar { get; private set; }
-        public void SetSupportActionBar(AppCompat.Widget.Toolbar toolbar) => SupportActionBar = toolbar == null ? null : new ActionBar(toolbar);
+        public void SetSupportActionBar(AppCompat.Widget.Toolbar toolbar)
+        {
+            SupportActionBar = toolbar == null ? null : new ActionBar(toolbar);
+            if (toolbar != null && toolbar.Title == null)
+                toolbar.Title = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<Android.App.ActivityAttribute>(GetType())?.Label;
+        }
     }
 }
 

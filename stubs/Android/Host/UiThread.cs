@@ -46,8 +46,13 @@ namespace AndroidStub
 
         public static void Post(Action action)
         {
-            EnsureStarted();
             Interlocked.Increment(ref _posted);
+            Enqueue(action);
+        }
+
+        static void Enqueue(Action action)
+        {
+            EnsureStarted();
             Interlocked.Increment(ref _busy);
             Queue.Add(action);
         }
@@ -58,7 +63,7 @@ namespace AndroidStub
             if (IsCurrent) { action(); return; }
             Exception error = null;
             using var done = new ManualResetEventSlim();
-            Post(() => { try { action(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+            Enqueue(() => { try { action(); } catch (Exception e) { error = e; } finally { done.Set(); } });
             done.Wait();
             if (error != null) throw new AggregateException(error);
         }

@@ -1,0 +1,86 @@
+using Android.App;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using weltaRia.Fragments.Dialogs;
+using weltaRia.Managers;
+using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
+
+namespace weltaRia.Activities
+{
+    /// <summary>
+    /// The main screen: the toolbar, the navigation menu opened from the hamburger, and the
+    /// container the other screens show in.
+    /// </summary>
+    [Activity(Label = "weltaRia", MainLauncher = true)]
+    public class MainActivity : CommonActivity
+    {
+        private Toolbar _toolbar;
+        private ImageView _imgMenu;
+        private LinearLayout _llNavigationMenu;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.activity_main);
+
+            _toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+            SetSupportActionBar(_toolbar);
+            _imgMenu = FindViewById<ImageView>(Resource.Id.imgMenu);
+            _llNavigationMenu = FindViewById<LinearLayout>(Resource.Id.llNavigationMenu);
+            _imgMenu.Click += (sender, args) => ToggleNavigationMenu();
+
+            // The intro overlay shows over the main screen without the hamburger; closing it brings
+            // the hamburger back.
+            RemoveNavigationMenu();
+            FragmentsManager.Instance.AddFragment(this, Resource.Id.flFragmentContainer, new IntroDialog(RestoreNavigationMenu), null, false);
+        }
+
+        private void ToggleNavigationMenu()
+        {
+            _llNavigationMenu.Visibility = _llNavigationMenu.Visibility == ViewStates.Visible ? ViewStates.Gone : ViewStates.Visible;
+        }
+
+        private void CloseNavigationMenu()
+        {
+            _llNavigationMenu.Visibility = ViewStates.Gone;
+        }
+
+        /// <summary>
+        /// Hides the hamburger and the menu while a sub-screen shows.
+        /// </summary>
+        public void RemoveNavigationMenu()
+        {
+            CloseNavigationMenu();
+            _imgMenu.Visibility = ViewStates.Gone;
+        }
+
+        /// <summary>
+        /// Brings the hamburger back once the last sub-screen is removed.
+        /// </summary>
+        public void RestoreNavigationMenu()
+        {
+            _imgMenu.Visibility = ViewStates.Visible;
+        }
+
+        public void ExpandToolbar()
+        {
+            SupportActionBar?.Show();
+        }
+
+        public void UpdateToolBarColour()
+        {
+            _toolbar.SetBackgroundResource(Resource.Color.viewDefaultToolbarBackground);
+        }
+
+        public override void OnBackPressed()
+        {
+            if (FragmentsManager.Instance.TopFragment(this) == null && _llNavigationMenu.Visibility == ViewStates.Visible)
+            {
+                CloseNavigationMenu();
+                return;
+            }
+            base.OnBackPressed();
+        }
+    }
+}
