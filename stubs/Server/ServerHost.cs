@@ -37,7 +37,16 @@ namespace Server
             foreach (var type in typeof(ServerHost).Assembly.GetTypes().Where(t => typeof(IHandler).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract))
                 ((IHandler)Activator.CreateInstance(type)).Map(app, store);
 
-            app.StartAsync().GetAwaiter().GetResult();
+            try
+            {
+                app.StartAsync().GetAwaiter().GetResult();
+            }
+            catch
+            {
+                // e.g. the port is taken: nothing is left running.
+                app.DisposeAsync().AsTask().GetAwaiter().GetResult();
+                throw;
+            }
             var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
             return new RunningServer(app, store, address.TrimEnd('/') + "/");
         }
