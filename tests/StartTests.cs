@@ -2,6 +2,7 @@ using System.Linq;
 using AndroidStub;
 using weltaRia;
 using weltaRia.Activities;
+using weltaRia.MelbeMex;
 using Xunit;
 
 namespace weltaRia.Tests
@@ -40,6 +41,19 @@ namespace weltaRia.Tests
             Assert.Null(Device.Tap("imgMenu"));
             Assert.True(Shows("llNavigationMenu"));
             Assert.NotNull(Device.CurrentActivity);
+        }
+
+        [Fact]
+        public void StartLoadsTheAreaSettingsAndTheRidersData()
+        {
+            using var server = new TestServer();
+            Launch();
+            Assert.True(UiThread.WaitFor(() => AppSettings.Instance.DefaultRoamingPreferences?.CarTypeID == "F1-STD"));
+            Assert.Equal(new[] { "F1", "F2" }, AppSettings.Instance.RemoteSystemConfiguration.Fleets.Data.Select(f => f.Identifier));
+            Assert.Equal("Maxi", AppSettings.Instance.RemoteSystemConfiguration.Fleets.Data[0].CarTypes[1].Name);
+            Assert.True(AppSettings.Instance.ServiceResponseData.FixedPriceEnabled);
+            Assert.Equal("C1001", AppSettings.Instance.CustomerDetails.CustomerID);
+            Assert.Equal(server.Server.Url + "pages/service-fee", AppSettings.Instance.ServiceResponseData.ServiceFeeLink);
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using Android.Views;
 using Android.Widget;
 using weltaRia.Fragments.Dialogs;
 using weltaRia.Managers;
+using weltaRia.MelbeMex.Managers;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
 namespace weltaRia.Activities
@@ -30,10 +31,21 @@ namespace weltaRia.Activities
             _llNavigationMenu = FindViewById<LinearLayout>(Resource.Id.llNavigationMenu);
             _imgMenu.Click += (sender, args) => ToggleNavigationMenu();
 
+            LoadData();
+
             // The intro overlay shows over the main screen without the hamburger; closing it brings
             // the hamburger back.
             RemoveNavigationMenu();
             FragmentsManager.Instance.AddFragment(this, Resource.Id.flFragmentContainer, new IntroDialog(RestoreNavigationMenu), null, false);
+        }
+
+        /// <summary>
+        /// The area's settings, then the rider's data, as the screens expect them.
+        /// </summary>
+        private async void LoadData()
+        {
+            await ConfigurationManager.Instance.LoadCurrentAreaSettings();
+            await UserManager.Instance.LoadUserRelatedData();
         }
 
         private void ToggleNavigationMenu()

@@ -1,9 +1,11 @@
+using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
 using weltaRia.MelbeMex.Interfaces;
 using weltaRia.MelbeMex.Model.Common;
 using weltaRia.MelbeMex.Model.DataResults.Poi;
 using weltaRia.MelbeMex.Model.Entities;
+using weltaRia.MelbeMex.Model.Responses;
 
 namespace weltaRia.MelbeMex
 {
@@ -60,6 +62,16 @@ namespace weltaRia.MelbeMex
         /// The area's settings from the server; null until they arrive.
         /// </summary>
         public DefaultAppSettings RemoteAppSettings { get; set; }
+
+        public ServiceResponseData ServiceResponseData { get; set; }
+
+        public SystemConfiguration RemoteSystemConfiguration { get; set; }
+
+        public CustomerDetails CustomerDetails { get; set; }
+
+        public CustomerBookingDefaults DefaultRoamingPreferences { get; set; }
+
+        public List<CreditCardRegistration> RegisteredCreditCards { get; set; }
 
         #endregion
     }

@@ -15,6 +15,8 @@ namespace weltaRia.MelbeMex
         }
 
         public string Log => Url("api/log");
+        public string Service => Url("api/service");
+        public string CustomerData => Url("api/customer/data");
 
         private static string Url(string path)
         {

@@ -19,6 +19,7 @@ namespace Server
         [JsonIgnore]
         public TextWriter Console { get; set; } = TextWriter.Null;
 
+        public Area Area { get; set; } = new Area();
         public List<Customer> Customers { get; set; } = new List<Customer>();
         public List<Fleet> Fleets { get; set; } = new List<Fleet>();
         public List<Vehicle> Vehicles { get; set; } = new List<Vehicle>();
@@ -47,6 +48,19 @@ namespace Server
     }
 
     #region Seeded data
+
+    /// <summary>
+    /// The settings of the area the server serves; HostSettings and AppSettings go to the app as they are.
+    /// </summary>
+    public class Area
+    {
+        public string SystemID { get; set; }
+        public bool FixedPriceEnabled { get; set; }
+        public string ServiceFeePage { get; set; }
+        public string InAppDisclosurePage { get; set; }
+        public JsonElement HostSettings { get; set; }
+        public JsonElement AppSettings { get; set; }
+    }
 
     /// <summary>
     /// A rider; IsPending until the SMS code is verified.
