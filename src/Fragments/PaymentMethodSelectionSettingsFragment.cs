@@ -66,8 +66,8 @@ namespace weltaRia.Fragments
             // SetSelectedPaymentMethod sets it again by index.
             _adapter = new PaymentMethodsAdapterEx(_vm.PaymentMethods, _vm.SelectedPaymentMethod);
             recyclerView.SetAdapter(_adapter);
-            // Adapter_ItemClick is never subscribed to the adapter, so Done stays disabled and
-            // _tempBookingPaymentMethod keeps its initial value.
+            _adapter.ItemClick += Adapter_ItemClick;
+            // Done stays disabled until a tapped method differs from the initial one.
             _btnDone.Enabled = false;
             _btnDone.Click += BtnDoneClick;
             SetSelectedPaymentMethod();

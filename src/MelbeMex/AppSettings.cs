@@ -73,6 +73,13 @@ namespace weltaRia.MelbeMex
 
         public List<CreditCardRegistration> RegisteredCreditCards { get; set; }
 
+        /// <summary>
+        /// The rider's Home and Work favourites; read and changed under FavLocationLock.
+        /// </summary>
+        public List<FavouriteLocation> FavouriteRemoteLocations { get; set; } = new List<FavouriteLocation>();
+
+        public object FavLocationLock { get; } = new object();
+
         #endregion
     }
 }

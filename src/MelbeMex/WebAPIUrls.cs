@@ -17,6 +17,9 @@ namespace weltaRia.MelbeMex
         public string Log => Url("api/log");
         public string Service => Url("api/service");
         public string CustomerData => Url("api/customer/data");
+        public string ChangeDefaults => Url("api/customer/defaults");
+        public string UpdateFavourite => Url("api/customer/favourite");
+        public string DeleteFavourite => Url("api/customer/favourite/delete");
 
         private static string Url(string path)
         {

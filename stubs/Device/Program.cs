@@ -1,5 +1,5 @@
 // Stand-in for the phone: launches the activity marked MainLauncher, prints the screen as text and
-// reads `tap <id>`, `type <id> <text>`, `back` and `quit` from standard input (an empty line prints again).
+// reads `tap <id>`, `type <id> <text>`, `swipe <id>`, `back` and `quit` from standard input (an empty line prints again).
 // The booking server stand-in runs in this process, on the port of the app's host URL setting.
 using System;
 using System.IO;
@@ -24,8 +24,9 @@ namespace Device
                 if (command == "quit") break;
                 if (command == "tap" && parts.Length > 1) error = AndroidStub.Device.Tap(parts[1]);
                 else if (command == "type" && parts.Length > 1) error = AndroidStub.Device.Type(parts[1], parts.Length > 2 ? parts[2] : "");
+                else if (command == "swipe" && parts.Length > 1) error = AndroidStub.Device.Swipe(parts[1]);
                 else if (command == "back") AndroidStub.Device.Back();
-                else if (command != "") error = "commands: tap <id>[:n], type <id> <text>, back, quit";
+                else if (command != "") error = "commands: tap <id>[:n], type <id> <text>, swipe <id>[:n], back, quit";
                 if (error != null) Console.WriteLine("! " + error);
                 AndroidStub.Device.Settle();
                 Console.Write(AndroidStub.Device.Screen());

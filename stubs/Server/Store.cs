@@ -132,10 +132,14 @@ namespace Server
         public List<CarTypeRecord> CarTypes { get; set; } = new List<CarTypeRecord>();
     }
 
+    /// <summary>
+    /// CarTypeImage is the app's enum number (Standard 0, Wheelchair 1, Maxi 2, Luxury 3, Limo 4, PrivateHire 5).
+    /// </summary>
     public class CarTypeRecord
     {
         public string Identifier { get; set; }
         public string Name { get; set; }
+        public int CarTypeImage { get; set; }
     }
 
     /// <summary>

@@ -1,4 +1,8 @@
+using System.Collections.Generic;
+using System.Linq;
 using weltaRia.MelbeMex.Model.Common;
+using weltaRia.MelbeMex.Model.Common.Enums;
+using weltaRia.MelbeMex.Model.Entities;
 
 namespace weltaRia.MelbeMex.Helpers
 {
@@ -27,6 +31,34 @@ namespace weltaRia.MelbeMex.Helpers
         public int GetForegroundStatusUpdateInterval()
         {
             return GetRemoteAppSettings().ForegroundStatusUpdateIntervalSeconds;
+        }
+
+        /// <summary>
+        /// The area's fleet whose vehicle types hold the given one, or null.
+        /// </summary>
+        public Fleet GetFleetBasedOnCarType(NameIdentifierPair carType)
+        {
+            return AppSettings.Instance.RemoteSystemConfiguration?.Fleets?.Data?
+                .FirstOrDefault(f => f.CarTypes.Any(c => c.Identifier == carType?.Identifier));
+        }
+
+        /// <summary>
+        /// The payment methods the area offers: in vehicle always, in app with its card gateway,
+        /// account with its account option.
+        /// </summary>
+        public List<BookingPaymentMethod> GetAvailablePaymentMethods()
+        {
+            var host = AppSettings.Instance.ServiceResponseData?.HostSettings;
+            var methods = new List<BookingPaymentMethod> { BookingPaymentMethod.Cash };
+            if (host?.CCPaymentGatewayEnabled == true)
+            {
+                methods.Add(BookingPaymentMethod.Card);
+            }
+            if (host?.ShowAccountBookingOption == true)
+            {
+                methods.Add(BookingPaymentMethod.Account);
+            }
+            return methods;
         }
     }
 }

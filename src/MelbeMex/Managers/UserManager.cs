@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using weltaRia.MelbeMex.Helpers;
+using weltaRia.MelbeMex.Model.Common.Enums;
 using weltaRia.MelbeMex.Model.Entities;
 using weltaRia.MelbeMex.Model.Requests;
 using weltaRia.MelbeMex.Model.Responses;
@@ -39,7 +41,72 @@ namespace weltaRia.MelbeMex.Managers
             settings.CustomerDetails = data.Customer;
             settings.RegisteredCreditCards = data.CreditCards;
             settings.DefaultRoamingPreferences = data.Defaults;
+            lock (settings.FavLocationLock)
+            {
+                settings.FavouriteRemoteLocations = data.Favourites ?? new List<FavouriteLocation>();
+            }
             OnCustomerBookingDefaultsUpdate?.Invoke(this, data.Defaults);
         }
+
+        #region Defaults and favourites
+
+        /// <summary>
+        /// Sends new booking defaults; once the server takes them they become the stored ones and
+        /// OnCustomerBookingDefaultsUpdate is raised.
+        /// </summary>
+        public async Task<AppResponse<ChangeDefaultsResponseData>> ChangeDefaults(CustomerBookingDefaults defaults)
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<CustomerBookingDefaults>();
+            request.Data = defaults;
+            var response = await HttpClientManager.Instance.SendRequest<AppResponse<ChangeDefaultsResponseData>, AppRequest<CustomerBookingDefaults>>(WebAPIUrls.Instance.ChangeDefaults, HttpMethod.Post, request);
+            if (response?.Header?.Success == true)
+            {
+                AppSettings.Instance.DefaultRoamingPreferences = (CustomerBookingDefaults) defaults.Clone();
+                OnCustomerBookingDefaultsUpdate?.Invoke(this, AppSettings.Instance.DefaultRoamingPreferences);
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// Saves the favourite on the server; once taken it replaces the kept one of its type.
+        /// </summary>
+        public async Task<AppResponse<FavouriteLocation>> UpdateFavourite(UpdateFavouriteRequestData favourite)
+        {
+            var response = await SendFavourite(WebAPIUrls.Instance.UpdateFavourite, favourite);
+            if (response?.Header?.Success == true && response.Data != null)
+            {
+                lock (AppSettings.Instance.FavLocationLock)
+                {
+                    AppSettings.Instance.FavouriteRemoteLocations.RemoveAll(f => f.Type == response.Data.Type);
+                    AppSettings.Instance.FavouriteRemoteLocations.Add(response.Data);
+                }
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// Deletes the favourite of the type on the server, then from the kept ones.
+        /// </summary>
+        public async Task<AppResponse<FavouriteLocation>> DeleteFavourite(FavouriteType type)
+        {
+            var response = await SendFavourite(WebAPIUrls.Instance.DeleteFavourite, new UpdateFavouriteRequestData { Type = type });
+            if (response?.Header?.Success == true)
+            {
+                lock (AppSettings.Instance.FavLocationLock)
+                {
+                    AppSettings.Instance.FavouriteRemoteLocations.RemoveAll(f => f.Type == type);
+                }
+            }
+            return response;
+        }
+
+        private Task<AppResponse<FavouriteLocation>> SendFavourite(string url, UpdateFavouriteRequestData favourite)
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<UpdateFavouriteRequestData>();
+            request.Data = favourite;
+            return HttpClientManager.Instance.SendRequest<AppResponse<FavouriteLocation>, AppRequest<UpdateFavouriteRequestData>>(url, HttpMethod.Post, request);
+        }
+
+        #endregion
     }
 }

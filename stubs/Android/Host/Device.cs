@@ -13,7 +13,7 @@ using Android.Widget;
 
 namespace AndroidStub
 {
-    public static class Device
+    public static partial class Device
     {
         static readonly List<Activity> Stack = new List<Activity>();
         static Application _application;

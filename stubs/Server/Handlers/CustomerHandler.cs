@@ -23,7 +23,8 @@ namespace Server
                 {
                     Customer = new { customer.CustomerID, customer.Email, customer.FirstName, customer.Mobile },
                     customer.Defaults,
-                    CreditCards = customer.Cards
+                    CreditCards = customer.Cards,
+                    customer.Favourites
                 });
             }
         }

@@ -7,6 +7,15 @@ namespace weltaRia.MelbeMex.Model.Entities
     /// </summary>
     public class CarType : NameIdentifierPair
     {
+        public CarTypeImage CarTypeImage { get; set; }
+
+        public override object Clone()
+        {
+            var clone = (CarType) base.Clone();
+            clone.CarTypeImage = CarTypeImage;
+            return clone;
+        }
+
         protected override object CreateInstanceForClone()
         {
             return new CarType();
