@@ -79,6 +79,10 @@ namespace weltaRia.Activities
         public void RestoreNavigationMenu()
         {
             _imgMenu.Visibility = ViewStates.Visible;
+            if (SupportActionBar != null)
+            {
+                SupportActionBar.Title = Title;
+            }
         }
 
         public void ExpandToolbar()

@@ -61,7 +61,7 @@ namespace AndroidX.AppCompat.App
         {
             SupportActionBar = toolbar == null ? null : new ActionBar(toolbar);
             if (toolbar != null && toolbar.Title == null)
-                toolbar.Title = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<Android.App.ActivityAttribute>(GetType())?.Label;
+                toolbar.Title = Title;
         }
     }
 }

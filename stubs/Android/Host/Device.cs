@@ -44,6 +44,7 @@ namespace AndroidStub
             if (!UiThread.IsCurrent) return UiThread.Invoke(() => Start(type, from));
             var activity = (Activity)Activator.CreateInstance(type);
             activity.Intent = new Intent(from, type);
+            activity.Title = type.GetCustomAttribute<ActivityAttribute>()?.Label;
             Stack.Add(activity);
             activity.PerformCreate();
             return activity;
