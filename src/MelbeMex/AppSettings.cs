@@ -74,5 +74,21 @@ namespace weltaRia.MelbeMex
         public List<CreditCardRegistration> RegisteredCreditCards { get; set; }
 
         #endregion
+
+        #region Locations and nearby vehicles
+
+        /// <summary>
+        /// The pickup point the rider picked; null until picked.
+        /// </summary>
+        public GEOStatus UserSelectedLocation { get; set; }
+
+        public GEOStatus UserCurrentLocation { get; set; }
+
+        /// <summary>
+        /// The vehicles near the rider, nearest first, as merged from each nearby vehicles answer.
+        /// </summary>
+        public List<VehicleDetails> NearByVehicles { get; set; } = new List<VehicleDetails>();
+
+        #endregion
     }
 }

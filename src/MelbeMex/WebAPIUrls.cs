@@ -17,6 +17,8 @@ namespace weltaRia.MelbeMex
         public string Log => Url("api/log");
         public string Service => Url("api/service");
         public string CustomerData => Url("api/customer/data");
+        public string LogOut => Url("api/customer/logout");
+        public string NearByVehicles => Url("api/vehicles/nearby");
 
         private static string Url(string path)
         {

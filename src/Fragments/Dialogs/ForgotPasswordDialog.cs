@@ -51,7 +51,7 @@ namespace weltaRia.Fragments.Dialogs
             var dialog = base.OnCreateDialog(savedInstanceState);
             // Cancelling is disabled both by back and by touching outside, so only the two buttons
             // close the dialog.
-            dialog.SetCancelable(false);
+            Cancelable = false;
             dialog.SetCanceledOnTouchOutside(false);
             return dialog;
         }

@@ -28,5 +28,21 @@ namespace weltaRia.MelbeMex.Helpers
         {
             return GetRemoteAppSettings().ForegroundStatusUpdateIntervalSeconds;
         }
+
+        /// <summary>
+        /// The area's in-app disclosure page; null until the area's settings arrive.
+        /// </summary>
+        public string GetInAppDisclosureLink()
+        {
+            return AppSettings.Instance.ServiceResponseData?.InAppDisclosureLink;
+        }
+
+        /// <summary>
+        /// Minutes to show for the nearest car when no nearby vehicle answer tells.
+        /// </summary>
+        public int GetDefaultNearestCarEstimatedArrivalTime()
+        {
+            return GetRemoteAppSettings().DefaultNearestCarEstimatedArrivalTime;
+        }
     }
 }

@@ -41,5 +41,20 @@ namespace weltaRia.MelbeMex.Managers
             settings.DefaultRoamingPreferences = data.Defaults;
             OnCustomerBookingDefaultsUpdate?.Invoke(this, data.Defaults);
         }
+
+        /// <summary>
+        /// Signs the device out on the server and clears the rider's data in AppSettings; the data
+        /// is cleared even when the server cannot be reached.
+        /// </summary>
+        public async Task LogOut()
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<object>();
+            await HttpClientManager.Instance.SendRequest<AppResponse<object>, AppRequest<object>>(WebAPIUrls.Instance.LogOut, HttpMethod.Post, request);
+            var settings = AppSettings.Instance;
+            settings.Account = null;
+            settings.CustomerDetails = null;
+            settings.DefaultRoamingPreferences = null;
+            settings.RegisteredCreditCards = null;
+        }
     }
 }
