@@ -26,7 +26,7 @@ namespace Android.Webkit
         public bool JavaScriptEnabled { get; set; }
     }
 
-    /// <summary>Told by the engine about navigation; with no engine here, only a link followed in code reaches it.</summary>
+    /// <summary>The engine tells it about navigation (links followed, pages loaded); with no engine here, nothing does.</summary>
     public partial class WebViewClient : Java.Lang.Object
     {
         public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;

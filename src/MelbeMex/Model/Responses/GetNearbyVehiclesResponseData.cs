@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Newtonsoft.Json;
 using weltaRia.MelbeMex.Model.Entities;
 
 namespace weltaRia.MelbeMex.Model.Responses
@@ -14,7 +13,6 @@ namespace weltaRia.MelbeMex.Model.Responses
         /// <summary>
         /// Set by the app: the nearest vehicles of the merged list, nearest first.
         /// </summary>
-        [JsonIgnore]
         public List<VehicleDetails> ActiveVehicles { get; set; }
 
         public double NearestVehicleInMinutes { get; set; }
