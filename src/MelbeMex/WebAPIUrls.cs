@@ -20,6 +20,8 @@ namespace weltaRia.MelbeMex
         public string ChangeDefaults => Url("api/customer/defaults");
         public string UpdateFavourite => Url("api/customer/favourite");
         public string DeleteFavourite => Url("api/customer/favourite/delete");
+        public string LogOut => Url("api/customer/logout");
+        public string NearByVehicles => Url("api/vehicles/nearby");
 
         private static string Url(string path)
         {

@@ -60,5 +60,21 @@ namespace weltaRia.MelbeMex.Helpers
             }
             return methods;
         }
+
+        /// <summary>
+        /// The area's in-app disclosure page; null until the area's settings arrive.
+        /// </summary>
+        public string GetInAppDisclosureLink()
+        {
+            return AppSettings.Instance.ServiceResponseData?.InAppDisclosureLink;
+        }
+
+        /// <summary>
+        /// Minutes to show for the nearest car when no nearby vehicle answer tells.
+        /// </summary>
+        public int GetDefaultNearestCarEstimatedArrivalTime()
+        {
+            return GetRemoteAppSettings().DefaultNearestCarEstimatedArrivalTime;
+        }
     }
 }
