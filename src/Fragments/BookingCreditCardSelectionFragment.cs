@@ -3,7 +3,6 @@ using Android.OS;
 using Android.Util;
 using weltaRia.Activities;
 using weltaRia.Adapters;
-using weltaRia.Data.Constants;
 using weltaRia.Interfaces;
 using weltaRia.MelbeMex;
 using weltaRia.MelbeMex.Model.Common.Enums;

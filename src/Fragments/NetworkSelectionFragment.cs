@@ -13,6 +13,7 @@ using weltaRia.Interfaces;
 using weltaRia.Managers;
 using weltaRia.MelbeMex.Model.Entities;
 using weltaRia.ViewModels;
+using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
 namespace weltaRia.Fragments
 {

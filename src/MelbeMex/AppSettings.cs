@@ -73,6 +73,11 @@ namespace weltaRia.MelbeMex
 
         public List<CreditCardRegistration> RegisteredCreditCards { get; set; }
 
+        /// <summary>
+        /// The main map's view model, with the booking being made.
+        /// </summary>
+        public weltaRia.ViewModels.MainMapVm MainMapVm { get; set; } = new weltaRia.ViewModels.MainMapVm();
+
         #endregion
     }
 }

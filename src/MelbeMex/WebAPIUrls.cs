@@ -17,6 +17,7 @@ namespace weltaRia.MelbeMex
         public string Log => Url("api/log");
         public string Service => Url("api/service");
         public string CustomerData => Url("api/customer/data");
+        public string BookingStatus => Url("api/booking/status");
 
         private static string Url(string path)
         {

@@ -28,7 +28,7 @@ namespace weltaRia.ViewModels
         /// <summary>
         /// Get registered credit cards with an active payment gateway
         /// </summary>
-        public List<CreditCardSchedule> RegisteredCreditCards
+        public List<CreditCardRegistration> RegisteredCreditCards
         {
             get
             {

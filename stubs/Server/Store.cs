@@ -113,7 +113,8 @@ namespace Server
     }
 
     /// <summary>
-    /// Status is the app's DispatchStatus number.
+    /// Status is the app's DispatchStatus number (NoPickup 1, Cancelled 4). Pickup and Destination
+    /// read "number street, suburb, state"; VehicleName is one of Vehicles.
     /// </summary>
     public class BookingRecord
     {
@@ -123,6 +124,12 @@ namespace Server
         public int PaymentMethod { get; set; }
         public string Pickup { get; set; }
         public decimal Fare { get; set; }
+        public string Destination { get; set; }
+        public string FleetID { get; set; }
+        public string VehicleName { get; set; }
+        public string CurrencySymbol { get; set; }
+        public DateTime? RequestedUTC { get; set; }
+        public DateTime? CompletedUTC { get; set; }
     }
 
     public class Fleet

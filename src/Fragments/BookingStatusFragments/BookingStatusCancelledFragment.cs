@@ -11,7 +11,6 @@ using weltaRia.Managers;
 using weltaRia.ViewModels;
 using weltaRia.Interfaces;
 using GalaSoft.MvvmLight.Helpers;
-using weltaRia.Helpers;
 using weltaRia.MelbeMex.Model.Common.Enums;
 using weltaRia.MelbeMex.Model.Responses;
 using weltaRia.MelbeMex.Managers;

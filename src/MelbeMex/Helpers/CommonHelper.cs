@@ -28,5 +28,16 @@ namespace weltaRia.MelbeMex.Helpers
         {
             return GetRemoteAppSettings().ForegroundStatusUpdateIntervalSeconds;
         }
+
+        /// <summary>
+        /// The rider's registered cards, the very instances AppSettings holds, when the area's card
+        /// payment gateway is on (or ignoreGatewayState is true); otherwise none.
+        /// </summary>
+        public System.Collections.Generic.List<Model.Entities.CreditCardRegistration> GetRegisteredCreditCardsWithActivePaymentGateway(bool ignoreGatewayState)
+        {
+            var cards = AppSettings.Instance.RegisteredCreditCards ?? new System.Collections.Generic.List<Model.Entities.CreditCardRegistration>();
+            var gatewayActive = AppSettings.Instance.ServiceResponseData?.HostSettings?.CCPaymentGatewayEnabled == true;
+            return ignoreGatewayState || gatewayActive ? new System.Collections.Generic.List<Model.Entities.CreditCardRegistration>(cards) : new System.Collections.Generic.List<Model.Entities.CreditCardRegistration>();
+        }
     }
 }

@@ -45,7 +45,9 @@ namespace GalaSoft.MvvmLight.Helpers
         {
             if (value is TTarget same) return same;
             if (typeof(TTarget) == typeof(string)) return (TTarget)(object)value?.ToString();
-            return value is IConvertible ? (TTarget)Convert.ChangeType(value, typeof(TTarget)) : default;
+            // Types with no conversion (bool to ViewStates) wait for the converter chained after SetBinding.
+            try { return value is IConvertible ? (TTarget)Convert.ChangeType(value, typeof(TTarget)) : default; }
+            catch (InvalidCastException) { return default; }
         }
 
         static (Func<object>, PropertyInfo) Split(Expression body)

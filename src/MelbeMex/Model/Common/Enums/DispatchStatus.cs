@@ -8,6 +8,7 @@ namespace weltaRia.MelbeMex.Model.Common.Enums
         Unknown = 0,
         NoPickup,
         PendingAccept,
-        Rejected
+        Rejected,
+        Cancelled
     }
 }
