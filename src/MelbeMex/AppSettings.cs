@@ -6,6 +6,7 @@ using weltaRia.MelbeMex.Model.Common;
 using weltaRia.MelbeMex.Model.DataResults.Poi;
 using weltaRia.MelbeMex.Model.Entities;
 using weltaRia.MelbeMex.Model.Responses;
+using weltaRia.ViewModels;
 
 namespace weltaRia.MelbeMex
 {
@@ -95,6 +96,11 @@ namespace weltaRia.MelbeMex
         /// The vehicles near the rider, nearest first, as merged from each nearby vehicles answer.
         /// </summary>
         public List<VehicleDetails> NearByVehicles { get; set; } = new List<VehicleDetails>();
+
+        /// <summary>
+        /// The main map's view model, with the booking being made.
+        /// </summary>
+        public MainMapVm MainMapVm { get; set; } = new MainMapVm();
 
         #endregion
     }

@@ -22,6 +22,7 @@ namespace weltaRia.MelbeMex
         public string DeleteFavourite => Url("api/customer/favourite/delete");
         public string LogOut => Url("api/customer/logout");
         public string NearByVehicles => Url("api/vehicles/nearby");
+        public string BookingStatus => Url("api/booking/status");
 
         private static string Url(string path)
         {

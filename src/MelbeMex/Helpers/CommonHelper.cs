@@ -76,5 +76,16 @@ namespace weltaRia.MelbeMex.Helpers
         {
             return GetRemoteAppSettings().DefaultNearestCarEstimatedArrivalTime;
         }
+
+        /// <summary>
+        /// The rider's registered cards, the very instances AppSettings holds, when the area's card
+        /// payment gateway is on (or ignoreGatewayState is true); otherwise none.
+        /// </summary>
+        public List<CreditCardRegistration> GetRegisteredCreditCardsWithActivePaymentGateway(bool ignoreGatewayState)
+        {
+            var cards = AppSettings.Instance.RegisteredCreditCards ?? new List<CreditCardRegistration>();
+            var gatewayActive = AppSettings.Instance.ServiceResponseData?.HostSettings?.CCPaymentGatewayEnabled == true;
+            return ignoreGatewayState || gatewayActive ? new List<CreditCardRegistration>(cards) : new List<CreditCardRegistration>();
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Android.Widget
 {
     public partial class TextView
     {
-        public Color CurrentTextColor { get; private set; } = Color.Black;
+        public int CurrentTextColor { get; private set; } = Color.Black;
         public void SetTextColor(Color color) => CurrentTextColor = color;
     }
 
