@@ -1,5 +1,4 @@
 using Android.Content;
-using Android.Net;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -14,19 +13,13 @@ using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using weltaRia.Activities;
 using weltaRia.Fragments.Dialogs;
-using weltaRia.Helpers;
 using weltaRia.Interfaces;
 using weltaRia.Managers;
-using weltaRia.NorviTia;
 using weltaRia.MelbeMex;
 using weltaRia.MelbeMex.Helpers;
 using weltaRia.MelbeMex.Interfaces;
 using weltaRia.MelbeMex.Managers;
-using weltaRia.MelbeMex.Model.CustomerWallet;
-using weltaRia.MelbeMex.Model.Payments;
 using weltaRia.MelbeMex.Model.Responses;
-using weltaRia.MelbeMex.ObjectModel;
-using weltaRia.MelbeMex.Utility;
 using weltaRia.ViewModels;
 
 namespace weltaRia.Fragments
@@ -173,6 +166,7 @@ namespace weltaRia.Fragments
                     {
                         (Activity as CommonActivity)?.DisplayProgressDialog("Processing...", false);
                         var response = await UserManager.Instance.ResendVerification(_vm.CustomerDetails.Email);
+                        (Activity as CommonActivity)?.HideProgressDialog();
                         if (response != null)
                         {
                             if(response.Header?.Success == true)
@@ -197,6 +191,7 @@ namespace weltaRia.Fragments
             (Activity as CommonActivity)?.DisplayProgressDialog("Cancelling registration", false);
             // Cancellation needs both the email and the customer ID of the pending account.
             var response = await UserManager.Instance.CancelRegistration(_vm.CustomerDetails.Email, _vm.CustomerDetails.CustomerID);
+            (Activity as CommonActivity)?.HideProgressDialog();
             if (response != null)
             {
                 if (response.Header?.Success == true)

@@ -17,6 +17,10 @@ namespace weltaRia.MelbeMex
         public string Log => Url("api/log");
         public string Service => Url("api/service");
         public string CustomerData => Url("api/customer/data");
+        public string VerifyCustomer => Url("api/customer/verify");
+        public string ResendVerification => Url("api/customer/resendverification");
+        public string CancelRegistration => Url("api/customer/cancelregistration");
+        public string ConfirmMobileVerification => Url("api/customer/confirmmobile");
 
         private static string Url(string path)
         {

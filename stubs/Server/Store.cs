@@ -23,6 +23,7 @@ namespace Server
         public List<Customer> Customers { get; set; } = new List<Customer>();
         public List<Fleet> Fleets { get; set; } = new List<Fleet>();
         public List<Vehicle> Vehicles { get; set; } = new List<Vehicle>();
+        public List<PhoneChange> PendingPhoneChanges { get; set; } = new List<PhoneChange>();
 
         /// <summary>
         /// Device id to the CustomerID it is signed in as.
@@ -149,6 +150,16 @@ namespace Server
         public string Description { get; set; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
+    }
+
+    /// <summary>
+    /// A rider's new number waiting for the SMS code sent to it.
+    /// </summary>
+    public class PhoneChange
+    {
+        public string CustomerID { get; set; }
+        public string Mobile { get; set; }
+        public string SmsCode { get; set; }
     }
 
     #endregion

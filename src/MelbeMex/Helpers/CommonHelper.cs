@@ -1,3 +1,6 @@
+using Android.Content;
+using Android.Views.InputMethods;
+using AndroidX.AppCompat.App;
 using weltaRia.MelbeMex.Model.Common;
 
 namespace weltaRia.MelbeMex.Helpers
@@ -27,6 +30,19 @@ namespace weltaRia.MelbeMex.Helpers
         public int GetForegroundStatusUpdateInterval()
         {
             return GetRemoteAppSettings().ForegroundStatusUpdateIntervalSeconds;
+        }
+
+        /// <summary>
+        /// Hides the soft keyboard from the activity's focused view, if any.
+        /// </summary>
+        public void HideKeyboard(AppCompatActivity activity)
+        {
+            var inputMethodManager = (InputMethodManager)activity?.GetSystemService(Context.InputMethodService);
+            var focused = activity?.CurrentFocus;
+            if (inputMethodManager != null && focused != null)
+            {
+                inputMethodManager.HideSoftInputFromWindow(focused.WindowToken, HideSoftInputFlags.None);
+            }
         }
     }
 }

@@ -41,5 +41,50 @@ namespace weltaRia.MelbeMex.Managers
             settings.DefaultRoamingPreferences = data.Defaults;
             OnCustomerBookingDefaultsUpdate?.Invoke(this, data.Defaults);
         }
+
+        #region Phone verification
+
+        /// <summary>
+        /// Sends the SMS code of a pending registration; on success the server signs the device
+        /// in as that customer.
+        /// </summary>
+        public Task<AppResponse<object>> VerifyCustomer(string code, string email)
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<VerifyCustomerRequestData>();
+            request.Data = new VerifyCustomerRequestData { Login = new Login { Email = email }, EnteredVerificationText = code };
+            return HttpClientManager.Instance.SendRequest<AppResponse<object>, AppRequest<VerifyCustomerRequestData>>(WebAPIUrls.Instance.VerifyCustomer, HttpMethod.Post, request);
+        }
+
+        /// <summary>
+        /// Asks the server to send a pending registration a new SMS code.
+        /// </summary>
+        public Task<AppResponse<object>> ResendVerification(string email)
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<ResendVerificationRequestData>();
+            request.Data = new ResendVerificationRequestData { Login = new Login { Email = email } };
+            return HttpClientManager.Instance.SendRequest<AppResponse<object>, AppRequest<ResendVerificationRequestData>>(WebAPIUrls.Instance.ResendVerification, HttpMethod.Post, request);
+        }
+
+        /// <summary>
+        /// Confirms the signed-in rider's new number with the SMS code sent to it.
+        /// </summary>
+        public Task<AppResponse<object>> ConfirmMobileVerificationCode(string code, string mobile)
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<ConfirmMobileVerificationRequestData>();
+            request.Data = new ConfirmMobileVerificationRequestData { Mobile = mobile, VerificationCode = code };
+            return HttpClientManager.Instance.SendRequest<AppResponse<object>, AppRequest<ConfirmMobileVerificationRequestData>>(WebAPIUrls.Instance.ConfirmMobileVerification, HttpMethod.Post, request);
+        }
+
+        /// <summary>
+        /// Removes a pending registration from the server.
+        /// </summary>
+        public Task<AppResponse<object>> CancelRegistration(string email, string customerId)
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<CancelRegistrationRequestData>();
+            request.Data = new CancelRegistrationRequestData { Email = email, CustomerID = customerId };
+            return HttpClientManager.Instance.SendRequest<AppResponse<object>, AppRequest<CancelRegistrationRequestData>>(WebAPIUrls.Instance.CancelRegistration, HttpMethod.Post, request);
+        }
+
+        #endregion
     }
 }

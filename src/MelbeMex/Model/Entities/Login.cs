@@ -5,5 +5,6 @@ namespace weltaRia.MelbeMex.Model.Entities
     /// </summary>
     public class Login
     {
+        public string Email { get; set; }
     }
 }

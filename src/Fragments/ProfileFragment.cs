@@ -1,0 +1,12 @@
+using AndroidX.Fragment.App;
+
+namespace weltaRia.Fragments
+{
+    /// <summary>
+    /// The rider's profile screen; only its type is used here, by the screens it opens to tell
+    /// their caller (it is not rebuilt).
+    /// </summary>
+    public class ProfileFragment : Fragment
+    {
+    }
+}
