@@ -23,6 +23,10 @@ namespace weltaRia.MelbeMex
         public string LogOut => Url("api/customer/logout");
         public string NearByVehicles => Url("api/vehicles/nearby");
         public string BookingStatus => Url("api/booking/status");
+        public string VerifyCustomer => Url("api/customer/verify");
+        public string ResendVerification => Url("api/customer/resendverification");
+        public string CancelRegistration => Url("api/customer/cancelregistration");
+        public string ConfirmMobileVerification => Url("api/customer/confirmmobile");
 
         private static string Url(string path)
         {

@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
+using Android.Content;
+using Android.Views.InputMethods;
+using AndroidX.AppCompat.App;
 using weltaRia.MelbeMex.Model.Common;
 using weltaRia.MelbeMex.Model.Common.Enums;
 using weltaRia.MelbeMex.Model.Entities;
@@ -86,6 +89,19 @@ namespace weltaRia.MelbeMex.Helpers
             var cards = AppSettings.Instance.RegisteredCreditCards ?? new List<CreditCardRegistration>();
             var gatewayActive = AppSettings.Instance.ServiceResponseData?.HostSettings?.CCPaymentGatewayEnabled == true;
             return ignoreGatewayState || gatewayActive ? new List<CreditCardRegistration>(cards) : new List<CreditCardRegistration>();
+        }
+
+        /// <summary>
+        /// Hides the soft keyboard from the activity's focused view, if any.
+        /// </summary>
+        public void HideKeyboard(AppCompatActivity activity)
+        {
+            var inputMethodManager = (InputMethodManager)activity?.GetSystemService(Context.InputMethodService);
+            var focused = activity?.CurrentFocus;
+            if (inputMethodManager != null && focused != null)
+            {
+                inputMethodManager.HideSoftInputFromWindow(focused.WindowToken, HideSoftInputFlags.None);
+            }
         }
     }
 }
