@@ -334,7 +334,7 @@ namespace weltaRia.Fragments
                             // exists. Area settings and user data are loaded first, then
                             // MainActivity starts and this activity finishes, so Back cannot
                             // return to sign-up.
-                            if (_vm.CallingFragment == typeof(RegistrationFragment) || _vm.CallingFragment == typeof(PhoneVerificationFragment))
+                            if (_vm.CallingFragment == typeof(RegistrationFragment) || _vm.CallingFragment == typeof(RegistrationFragment))
                             {
                                 await ConfigurationManager.Instance.LoadCurrentAreaSettings();
                                 UserManager.Instance.LoadUserRelatedData();
@@ -378,10 +378,10 @@ namespace weltaRia.Fragments
                         {
                             if (update)
                             {
-                                ChangeDefaults(newPaymentMethod: BookingPaymentMethod.Card, newFareType: BookingFareType.FixedFare);
+                                ChangeDefaults(newPaymentMethod: BookingPaymentMethod.Card);
                             }
 
-                            if (_vm.CallingFragment == typeof(RegistrationFragment) || _vm.CallingFragment == typeof(PhoneVerificationFragment))
+                            if (_vm.CallingFragment == typeof(RegistrationFragment) || _vm.CallingFragment == typeof(RegistrationFragment))
                             {
                                 await ConfigurationManager.Instance.LoadCurrentAreaSettings();
                                 UserManager.Instance.LoadUserRelatedData();
@@ -423,7 +423,7 @@ namespace weltaRia.Fragments
 
                     // 1) In app has been selected and the calling screen is in an un-authenticated state
                     if (_vm.CallingFragment == typeof(RegistrationFragment) 
-                        || _vm.CallingFragment == typeof(PhoneVerificationFragment))
+                        || _vm.CallingFragment == typeof(RegistrationFragment))
                     {
                         // Same order as in the dialog callbacks: settings, then user data, then
                         // swap to MainActivity.

@@ -17,6 +17,8 @@ namespace weltaRia.MelbeMex
         public string Log => Url("api/log");
         public string Service => Url("api/service");
         public string CustomerData => Url("api/customer/data");
+        public string ChangeDefaults => Url("api/customer/defaults");
+        public string RegisterCreditCard => Url("api/customer/cards");
 
         private static string Url(string path)
         {

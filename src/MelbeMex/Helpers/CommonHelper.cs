@@ -1,3 +1,6 @@
+using Android.Content;
+using Android.Views.InputMethods;
+using AndroidX.AppCompat.App;
 using weltaRia.MelbeMex.Model.Common;
 
 namespace weltaRia.MelbeMex.Helpers
@@ -27,6 +30,23 @@ namespace weltaRia.MelbeMex.Helpers
         public int GetForegroundStatusUpdateInterval()
         {
             return GetRemoteAppSettings().ForegroundStatusUpdateIntervalSeconds;
+        }
+
+        /// <summary>
+        /// The page on the in-app service fee, from the area's settings; null until they arrive.
+        /// </summary>
+        public string GetServiceFeeLinkLink()
+        {
+            return AppSettings.Instance.ServiceResponseData?.ServiceFeeLink;
+        }
+
+        /// <summary>
+        /// Hides the soft keyboard from the activity's focused view.
+        /// </summary>
+        public void HideKeyboard(AppCompatActivity activity)
+        {
+            var inputMethodManager = activity?.GetSystemService(Context.InputMethodService) as InputMethodManager;
+            inputMethodManager?.HideSoftInputFromWindow(activity.CurrentFocus?.WindowToken, HideSoftInputFlags.None);
         }
     }
 }

@@ -41,5 +41,23 @@ namespace weltaRia.MelbeMex.Managers
             settings.DefaultRoamingPreferences = data.Defaults;
             OnCustomerBookingDefaultsUpdate?.Invoke(this, data.Defaults);
         }
+
+        /// <summary>
+        /// Sends the rider's new booking defaults; once the server takes them they are the stored
+        /// defaults and OnCustomerBookingDefaultsUpdate is raised. Null when the server cannot be
+        /// reached.
+        /// </summary>
+        public async Task<AppResponse<ChangeDefaultsResponseData>> ChangeDefaults(CustomerBookingDefaults defaults)
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<CustomerBookingDefaults>();
+            request.Data = defaults;
+            var response = await HttpClientManager.Instance.SendRequest<AppResponse<ChangeDefaultsResponseData>, AppRequest<CustomerBookingDefaults>>(WebAPIUrls.Instance.ChangeDefaults, HttpMethod.Post, request);
+            if (response?.Header?.Success == true)
+            {
+                AppSettings.Instance.DefaultRoamingPreferences = defaults;
+                OnCustomerBookingDefaultsUpdate?.Invoke(this, defaults);
+            }
+            return response;
+        }
     }
 }

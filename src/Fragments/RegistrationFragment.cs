@@ -1,0 +1,1 @@
+namespace weltaRia.Fragments { public class RegistrationFragment : AndroidX.Fragment.App.Fragment { } }

@@ -1,0 +1,26 @@
+using System;
+using Android.App;
+using Android.Runtime;
+using GalaSoft.MvvmLight.Ioc;
+using weltaRia.Managers;
+using weltaRia.MelbeMex.Interfaces;
+
+namespace weltaRia
+{
+    /// <summary>
+    /// The app's process: registers the services the screens resolve from SimpleIoc.
+    /// </summary>
+    [Application]
+    public class MainApplication : Application
+    {
+        public MainApplication(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public override void OnCreate()
+        {
+            base.OnCreate();
+            SimpleIoc.Default.Register<IMetricsManager, MetricsManager>();
+        }
+    }
+}
