@@ -6,6 +6,7 @@ using weltaRia.MelbeMex.Model.Common;
 using weltaRia.MelbeMex.Model.DataResults.Poi;
 using weltaRia.MelbeMex.Model.Entities;
 using weltaRia.MelbeMex.Model.Responses;
+using weltaRia.ViewModels;
 
 namespace weltaRia.MelbeMex
 {
@@ -72,6 +73,34 @@ namespace weltaRia.MelbeMex
         public CustomerBookingDefaults DefaultRoamingPreferences { get; set; }
 
         public List<CreditCardRegistration> RegisteredCreditCards { get; set; }
+
+        /// <summary>
+        /// The rider's Home and Work favourites; read and changed under FavLocationLock.
+        /// </summary>
+        public List<FavouriteLocation> FavouriteRemoteLocations { get; set; } = new List<FavouriteLocation>();
+
+        public object FavLocationLock { get; } = new object();
+
+        #endregion
+
+        #region Locations and nearby vehicles
+
+        /// <summary>
+        /// The pickup point the rider picked; null until picked.
+        /// </summary>
+        public GEOStatus UserSelectedLocation { get; set; }
+
+        public GEOStatus UserCurrentLocation { get; set; }
+
+        /// <summary>
+        /// The vehicles near the rider, nearest first, as merged from each nearby vehicles answer.
+        /// </summary>
+        public List<VehicleDetails> NearByVehicles { get; set; } = new List<VehicleDetails>();
+
+        /// <summary>
+        /// The main map's view model, with the booking being made.
+        /// </summary>
+        public MainMapVm MainMapVm { get; set; } = new MainMapVm();
 
         #endregion
     }

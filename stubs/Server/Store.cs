@@ -113,7 +113,8 @@ namespace Server
     }
 
     /// <summary>
-    /// Status is the app's DispatchStatus number.
+    /// Status is the app's DispatchStatus number (NoPickup 1, Cancelled 4). Pickup and Destination
+    /// read "number street, suburb, state"; VehicleName is one of Vehicles.
     /// </summary>
     public class BookingRecord
     {
@@ -123,6 +124,12 @@ namespace Server
         public int PaymentMethod { get; set; }
         public string Pickup { get; set; }
         public decimal Fare { get; set; }
+        public string Destination { get; set; }
+        public string FleetID { get; set; }
+        public string VehicleName { get; set; }
+        public string CurrencySymbol { get; set; }
+        public DateTime? RequestedUTC { get; set; }
+        public DateTime? CompletedUTC { get; set; }
     }
 
     public class Fleet
@@ -132,10 +139,14 @@ namespace Server
         public List<CarTypeRecord> CarTypes { get; set; } = new List<CarTypeRecord>();
     }
 
+    /// <summary>
+    /// CarTypeImage is the app's enum number (Standard 0, Wheelchair 1, Maxi 2, Luxury 3, Limo 4, PrivateHire 5).
+    /// </summary>
     public class CarTypeRecord
     {
         public string Identifier { get; set; }
         public string Name { get; set; }
+        public int CarTypeImage { get; set; }
     }
 
     /// <summary>

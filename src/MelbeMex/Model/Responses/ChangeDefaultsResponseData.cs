@@ -1,7 +1,7 @@
 namespace weltaRia.MelbeMex.Model.Responses
 {
     /// <summary>
-    /// The server's answer to changed booking defaults: the message to show the rider.
+    /// The server's answer to new booking defaults: the message for the rider.
     /// </summary>
     public class ChangeDefaultsResponseData
     {
