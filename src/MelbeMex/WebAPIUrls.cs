@@ -27,6 +27,7 @@ namespace weltaRia.MelbeMex
         public string ResendVerification => Url("api/customer/resendverification");
         public string CancelRegistration => Url("api/customer/cancelregistration");
         public string ConfirmMobileVerification => Url("api/customer/confirmmobile");
+        public string RegisterCreditCard => Url("api/customer/cards");
 
         private static string Url(string path)
         {

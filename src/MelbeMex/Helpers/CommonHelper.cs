@@ -92,6 +92,14 @@ namespace weltaRia.MelbeMex.Helpers
         }
 
         /// <summary>
+        /// The page on the in-app service fee, from the area's settings; null until they arrive.
+        /// </summary>
+        public string GetServiceFeeLinkLink()
+        {
+            return AppSettings.Instance.ServiceResponseData?.ServiceFeeLink;
+        }
+
+        /// <summary>
         /// Hides the soft keyboard from the activity's focused view, if any.
         /// </summary>
         public void HideKeyboard(AppCompatActivity activity)
