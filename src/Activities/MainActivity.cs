@@ -2,6 +2,7 @@ using Android.App;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using weltaRia.Fragments;
 using weltaRia.Fragments.Dialogs;
 using weltaRia.Managers;
 using weltaRia.MelbeMex.Managers;
@@ -30,6 +31,11 @@ namespace weltaRia.Activities
             _imgMenu = FindViewById<ImageView>(Resource.Id.imgMenu);
             _llNavigationMenu = FindViewById<LinearLayout>(Resource.Id.llNavigationMenu);
             _imgMenu.Click += (sender, args) => ToggleNavigationMenu();
+            FindViewById(Resource.Id.menuPromotions).Click += (sender, args) =>
+            {
+                CloseNavigationMenu();
+                FragmentsManager.Instance.AddFragment(this, Resource.Id.flFragmentContainer, new PromocodesListFragment(ref _toolbar));
+            };
 
             LoadData();
 

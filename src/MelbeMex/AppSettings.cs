@@ -73,6 +73,11 @@ namespace weltaRia.MelbeMex
 
         public List<CreditCardRegistration> RegisteredCreditCards { get; set; }
 
+        /// <summary>
+        /// The rider's promotion codes, active and used; null until they arrive.
+        /// </summary>
+        public List<PromotionCodeDetails> PromotionCodes { get; set; }
+
         #endregion
     }
 }

@@ -105,11 +105,16 @@ namespace Server
         public string CardName { get; set; }
     }
 
+    /// <summary>
+    /// Type is the app's PromotionCodeDetailsType number.
+    /// </summary>
     public class PromoCode
     {
         public string Code { get; set; }
         public string Description { get; set; }
+        public int Type { get; set; }
         public DateTime ExpiryDate { get; set; }
+        public bool IsUsed { get; set; }
     }
 
     /// <summary>

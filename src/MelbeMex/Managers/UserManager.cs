@@ -39,6 +39,7 @@ namespace weltaRia.MelbeMex.Managers
             settings.CustomerDetails = data.Customer;
             settings.RegisteredCreditCards = data.CreditCards;
             settings.DefaultRoamingPreferences = data.Defaults;
+            settings.PromotionCodes = data.PromotionCodes;
             OnCustomerBookingDefaultsUpdate?.Invoke(this, data.Defaults);
         }
     }

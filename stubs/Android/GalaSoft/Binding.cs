@@ -45,7 +45,9 @@ namespace GalaSoft.MvvmLight.Helpers
         {
             if (value is TTarget same) return same;
             if (typeof(TTarget) == typeof(string)) return (TTarget)(object)value?.ToString();
-            return value is IConvertible ? (TTarget)Convert.ChangeType(value, typeof(TTarget)) : default;
+            // As MvvmLight: a value that does not convert (bool to ViewStates before ConvertSourceToTarget) gives default.
+            try { return value is IConvertible ? (TTarget)Convert.ChangeType(value, typeof(TTarget)) : default; }
+            catch (InvalidCastException) { return default; }
         }
 
         static (Func<object>, PropertyInfo) Split(Expression body)

@@ -1,5 +1,7 @@
 // Stand-in for the booking server: what it holds for the rider a device is signed in as
 // (WebAPIUrls.CustomerData).
+using System;
+using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Routing;
 
@@ -23,7 +25,10 @@ namespace Server
                 {
                     Customer = new { customer.CustomerID, customer.Email, customer.FirstName, customer.Mobile },
                     customer.Defaults,
-                    CreditCards = customer.Cards
+                    CreditCards = customer.Cards,
+                    // A code not used by its expiry is gone; used ones stay in the rider's history.
+                    PromotionCodes = customer.PromoCodes.Where(p => p.IsUsed || p.ExpiryDate >= DateTime.Now)
+                        .Select(p => new { Name = p.Code, p.Type, p.ExpiryDate, p.IsUsed }).ToList()
                 });
             }
         }

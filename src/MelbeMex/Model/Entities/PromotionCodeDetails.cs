@@ -11,5 +11,9 @@ namespace weltaRia.MelbeMex.Model.Entities
         public string Name { get; set; }
 
         public PromotionCodeDetailsType Type { get; set; }
+
+        public DateTime? ExpiryDate { get; set; }
+
+        public bool IsUsed { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace weltaRia.MelbeMex.Model.Responses
         public CustomerDetails Customer { get; set; }
         public CustomerBookingDefaults Defaults { get; set; }
         public List<CreditCardRegistration> CreditCards { get; set; }
+        public List<PromotionCodeDetails> PromotionCodes { get; set; }
     }
 }
