@@ -20,13 +20,13 @@ namespace weltaRia.ViewModels
         public PromocodesListVm()
         {
             var codes = AppSettings.Instance.PromotionCodes ?? new List<PromotionCodeDetails>();
-            ActivePromocodes = codes.Where(c => !c.IsUsed).OrderBy(c => c.ExpiryDate).ToList();
+            ActivePromocodes = codes.Where(c => !c.IsUsed).ToList();
             UsedPromocodes = codes.Where(c => c.IsUsed).ToList();
             ShowActivePromocodes = ActivePromocodes.Count > 0;
         }
 
         /// <summary>
-        /// Get the codes not used yet, the soonest to expire first
+        /// Get the codes not used yet
         /// </summary>
         public List<PromotionCodeDetails> ActivePromocodes { get; }
 
