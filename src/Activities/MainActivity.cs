@@ -31,6 +31,11 @@ namespace weltaRia.Activities
             _imgMenu = FindViewById<ImageView>(Resource.Id.imgMenu);
             _llNavigationMenu = FindViewById<LinearLayout>(Resource.Id.llNavigationMenu);
             _imgMenu.Click += (sender, args) => ToggleNavigationMenu();
+            FindViewById<LinearLayout>(Resource.Id.menuSettings).Click += (sender, args) =>
+            {
+                CloseNavigationMenu();
+                FragmentsManager.Instance.AddFragment(this, Resource.Id.flFragmentContainer, new SettingsFragment(ref _toolbar));
+            };
             FindViewById(Resource.Id.menuPromotions).Click += (sender, args) =>
             {
                 CloseNavigationMenu();
@@ -79,6 +84,10 @@ namespace weltaRia.Activities
         public void RestoreNavigationMenu()
         {
             _imgMenu.Visibility = ViewStates.Visible;
+            if (SupportActionBar != null)
+            {
+                SupportActionBar.Title = Title;
+            }
         }
 
         public void ExpandToolbar()

@@ -378,7 +378,7 @@ namespace weltaRia.Fragments
                         {
                             if (update)
                             {
-                                ChangeDefaults(newPaymentMethod: BookingPaymentMethod.Card, newFareType: BookingFareType.FixedFare);
+                                ChangeDefaults(newPaymentMethod: BookingPaymentMethod.Card);
                             }
 
                             if (_vm.CallingFragment == typeof(RegistrationFragment) || _vm.CallingFragment == typeof(PhoneVerificationFragment))

@@ -23,6 +23,7 @@ namespace Server
         public List<Customer> Customers { get; set; } = new List<Customer>();
         public List<Fleet> Fleets { get; set; } = new List<Fleet>();
         public List<Vehicle> Vehicles { get; set; } = new List<Vehicle>();
+        public List<PhoneChange> PendingPhoneChanges { get; set; } = new List<PhoneChange>();
 
         /// <summary>
         /// Device id to the CustomerID it is signed in as.
@@ -118,7 +119,8 @@ namespace Server
     }
 
     /// <summary>
-    /// Status is the app's DispatchStatus number.
+    /// Status is the app's DispatchStatus number (NoPickup 1, Cancelled 4). Pickup and Destination
+    /// read "number street, suburb, state"; VehicleName is one of Vehicles.
     /// </summary>
     public class BookingRecord
     {
@@ -128,6 +130,12 @@ namespace Server
         public int PaymentMethod { get; set; }
         public string Pickup { get; set; }
         public decimal Fare { get; set; }
+        public string Destination { get; set; }
+        public string FleetID { get; set; }
+        public string VehicleName { get; set; }
+        public string CurrencySymbol { get; set; }
+        public DateTime? RequestedUTC { get; set; }
+        public DateTime? CompletedUTC { get; set; }
     }
 
     public class Fleet
@@ -137,10 +145,14 @@ namespace Server
         public List<CarTypeRecord> CarTypes { get; set; } = new List<CarTypeRecord>();
     }
 
+    /// <summary>
+    /// CarTypeImage is the app's enum number (Standard 0, Wheelchair 1, Maxi 2, Luxury 3, Limo 4, PrivateHire 5).
+    /// </summary>
     public class CarTypeRecord
     {
         public string Identifier { get; set; }
         public string Name { get; set; }
+        public int CarTypeImage { get; set; }
     }
 
     /// <summary>
@@ -154,6 +166,16 @@ namespace Server
         public string Description { get; set; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
+    }
+
+    /// <summary>
+    /// A rider's new number waiting for the SMS code sent to it.
+    /// </summary>
+    public class PhoneChange
+    {
+        public string CustomerID { get; set; }
+        public string Mobile { get; set; }
+        public string SmsCode { get; set; }
     }
 
     #endregion

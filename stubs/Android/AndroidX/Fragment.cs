@@ -170,10 +170,10 @@ namespace AndroidX.Fragment.App
         public FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit) => this;
         public FragmentTransaction SetTransition(int transit) => this;
 
+        /// <summary>As on Android, the transaction runs later on the UI thread.</summary>
         public int Commit()
         {
-            if (UiThread.IsCurrent) Run();
-            else UiThread.Post(Run);
+            UiThread.Post(Run);
             return 0;
         }
 

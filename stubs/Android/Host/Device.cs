@@ -13,7 +13,7 @@ using Android.Widget;
 
 namespace AndroidStub
 {
-    public static class Device
+    public static partial class Device
     {
         static readonly List<Activity> Stack = new List<Activity>();
         static Application _application;
@@ -44,6 +44,7 @@ namespace AndroidStub
             if (!UiThread.IsCurrent) return UiThread.Invoke(() => Start(type, from));
             var activity = (Activity)Activator.CreateInstance(type);
             activity.Intent = new Intent(from, type);
+            activity.Title = type.GetCustomAttribute<ActivityAttribute>()?.Label;
             Stack.Add(activity);
             activity.PerformCreate();
             return activity;

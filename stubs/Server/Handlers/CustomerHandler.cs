@@ -26,6 +26,7 @@ namespace Server
                     Customer = new { customer.CustomerID, customer.Email, customer.FirstName, customer.Mobile },
                     customer.Defaults,
                     CreditCards = customer.Cards,
+                    customer.Favourites,
                     // A code not used by its expiry is gone; used ones stay in the rider's history.
                     PromotionCodes = customer.PromoCodes.Where(p => p.IsUsed || p.ExpiryDate >= DateTime.Now)
                         .Select(p => new { Name = p.Code, p.Type, p.ExpiryDate, p.IsUsed }).ToList()

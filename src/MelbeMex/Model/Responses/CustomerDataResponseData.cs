@@ -11,6 +11,7 @@ namespace weltaRia.MelbeMex.Model.Responses
         public CustomerDetails Customer { get; set; }
         public CustomerBookingDefaults Defaults { get; set; }
         public List<CreditCardRegistration> CreditCards { get; set; }
+        public List<FavouriteLocation> Favourites { get; set; }
         public List<PromotionCodeDetails> PromotionCodes { get; set; }
     }
 }
