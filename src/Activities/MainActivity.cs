@@ -36,6 +36,11 @@ namespace weltaRia.Activities
                 CloseNavigationMenu();
                 FragmentsManager.Instance.AddFragment(this, Resource.Id.flFragmentContainer, new SettingsFragment(ref _toolbar));
             };
+            FindViewById(Resource.Id.menuPromotions).Click += (sender, args) =>
+            {
+                CloseNavigationMenu();
+                FragmentsManager.Instance.AddFragment(this, Resource.Id.flFragmentContainer, new PromocodesListFragment(ref _toolbar));
+            };
 
             LoadData();
 

@@ -75,6 +75,11 @@ namespace weltaRia.MelbeMex
         public List<CreditCardRegistration> RegisteredCreditCards { get; set; }
 
         /// <summary>
+        /// The rider's promotion codes, active and used; null until they arrive.
+        /// </summary>
+        public List<PromotionCodeDetails> PromotionCodes { get; set; }
+
+        /// <summary>
         /// The rider's Home and Work favourites; read and changed under FavLocationLock.
         /// </summary>
         public List<FavouriteLocation> FavouriteRemoteLocations { get; set; } = new List<FavouriteLocation>();

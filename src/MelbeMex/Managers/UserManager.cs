@@ -41,6 +41,7 @@ namespace weltaRia.MelbeMex.Managers
             settings.CustomerDetails = data.Customer;
             settings.RegisteredCreditCards = data.CreditCards;
             settings.DefaultRoamingPreferences = data.Defaults;
+            settings.PromotionCodes = data.PromotionCodes;
             lock (settings.FavLocationLock)
             {
                 settings.FavouriteRemoteLocations = data.Favourites ?? new List<FavouriteLocation>();

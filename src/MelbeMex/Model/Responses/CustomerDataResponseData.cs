@@ -12,5 +12,6 @@ namespace weltaRia.MelbeMex.Model.Responses
         public CustomerBookingDefaults Defaults { get; set; }
         public List<CreditCardRegistration> CreditCards { get; set; }
         public List<FavouriteLocation> Favourites { get; set; }
+        public List<PromotionCodeDetails> PromotionCodes { get; set; }
     }
 }
