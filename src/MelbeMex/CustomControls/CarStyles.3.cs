@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android;
 using System;
 
@@ -68,6 +67,32 @@ namespace weltaRia.MelbeMex.CustomControls
             var imageCanvas = new Canvas(image);
             drawStandard(imageCanvas, new RectF(0, 0, imageSize.X, imageSize.Y));
             return image;
+        }
+
+        /// <summary>
+        /// The maxi cab as WeltaRiaStyle draws it, in black. CarStyles has no maxi art of its own.
+        /// </summary>
+        public static void drawMaxi(Canvas canvas, RectF frame)
+        {
+            WeltaRiaStyle.DrawMaxi(canvas, frame, WeltaRiaStyle.AppBlackColor);
+        }
+
+        /// <summary>
+        /// The limousine as WeltaRiaStyle draws it, in black. CarStyles has no limousine art of its
+        /// own.
+        /// </summary>
+        public static void drawLimo(Canvas canvas, RectF frame)
+        {
+            WeltaRiaStyle.DrawLimo(canvas, frame, WeltaRiaStyle.AppBlackColor);
+        }
+
+        /// <summary>
+        /// The luxury car as WeltaRiaStyle draws it, in black. CarStyles has no luxury art of its
+        /// own.
+        /// </summary>
+        public static void drawLuxury(Canvas canvas, RectF frame)
+        {
+            WeltaRiaStyle.DrawLuxury(canvas, frame, WeltaRiaStyle.AppBlackColor);
         }
 
 

@@ -5,13 +5,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-using Android.Provider;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.Graphics.Drawables.Shapes;
-using static Java.Util.Jar.Attributes;
-using Android.Animation;
-using Google.Android.Material.Animation;
 
 namespace weltaRia.MelbeMex.CustomControls
 {

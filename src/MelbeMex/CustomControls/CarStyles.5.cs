@@ -5,7 +5,6 @@ namespace weltaRia.MelbeMex.CustomControls {
 	using Android.Graphics;
 	using Android.OS;
 
-	using static Java.Lang.Math;
 
 	public partial class CarStyles {
 		// ### Extensions and helpers ###

@@ -1,5 +1,4 @@
 using Android.Text;
-using Java.Util;
 
 namespace weltaRia.MelbeMex.CustomControls
 {

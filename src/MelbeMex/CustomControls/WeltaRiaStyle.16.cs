@@ -1,6 +1,5 @@
 using System;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.OS;
 
 namespace weltaRia.MelbeMex.CustomControls

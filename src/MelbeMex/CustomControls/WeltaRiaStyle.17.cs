@@ -1,5 +1,4 @@
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using System;
 
 namespace weltaRia.MelbeMex.CustomControls

@@ -538,5 +538,37 @@ namespace weltaRia.MelbeMex.CustomControls
                 canvas.DrawPath(bezierPath, paint);
             }
         }
+
+        /// <summary>
+        ///     Placeholder: the AmexIcon art is missing, so nothing is drawn and the image stays
+        ///     transparent.
+        /// </summary>
+        public static void DrawAmexIcon(Canvas canvas, RectF frame)
+        {
+        }
+
+        /// <summary>
+        ///     Placeholder: the MasterCardIcon art is missing, so nothing is drawn and the image
+        ///     stays transparent.
+        /// </summary>
+        public static void DrawMasterCardIcon(Canvas canvas, RectF frame)
+        {
+        }
+
+        /// <summary>
+        ///     Placeholder: the CabchargeIcon art is missing, so nothing is drawn and the image
+        ///     stays transparent.
+        /// </summary>
+        public static void DrawCabchargeIcon(Canvas canvas, RectF frame)
+        {
+        }
+
+        /// <summary>
+        ///     Placeholder: the VehicleIcon art is missing, so nothing is drawn and the image stays
+        ///     transparent.
+        /// </summary>
+        public static void DrawVehicleIcon(Canvas canvas, RectF frame)
+        {
+        }
     }
 }

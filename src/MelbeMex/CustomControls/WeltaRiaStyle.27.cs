@@ -59,12 +59,12 @@ namespace weltaRia.MelbeMex.CustomControls
             // outside the shape. The shape therefore starts a few units in from the frame edges,
             // which keeps that outer half inside the frame.
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.SetStyle(Android.Graphics.Paint.Style.Fill);
             paint.Color = (Android.Graphics.Color)(ColorWrapper)AppMainColor;
             canvas.DrawPath(topBezierPath, paint);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 4f;
             paint.StrokeMiter = 10;
             // The Save and Restore around each stroke have no transform between them, so they
@@ -84,7 +84,7 @@ namespace weltaRia.MelbeMex.CustomControls
             etaSeparatorLinePath.MoveTo(mainFrame.Left + 423.81f, mainFrame.Top + 12f);
             etaSeparatorLinePath.LineTo(mainFrame.Left + 423.81f, mainFrame.Top + 409f);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 1f;
             paint.StrokeMiter = 10;
             canvas.Save();
@@ -110,7 +110,7 @@ namespace weltaRia.MelbeMex.CustomControls
             nextButtonArrowPath.LineTo(mainFrame.Right - 231.78f, mainFrame.Top + 158.35f);
             nextButtonArrowPath.Close();
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             // The arrow is a single closed outline, so EvenOdd gives the same fill as the default
             // fill rule. The fill type is stored on the cached path and stays set after this call.
             nextButtonArrowPath.SetFillType(Android.Graphics.Path.FillType.EvenOdd);
@@ -128,7 +128,7 @@ namespace weltaRia.MelbeMex.CustomControls
             // current mainFrame.Right.
             nextButtonOvalPath.AddOval(nextButtonOvalRect, Android.Graphics.Path.Direction.Cw);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 4f;
             paint.StrokeMiter = 10;
             canvas.Save();
@@ -192,12 +192,12 @@ namespace weltaRia.MelbeMex.CustomControls
             topBezierPath.CubicTo(192.96f, 14f, 184.01f, 5.05f, 172.96f, 5.05f);
             topBezierPath.Close();
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.SetStyle(Android.Graphics.Paint.Style.Fill);
             paint.Color = (Android.Graphics.Color)(ColorWrapper)AppMainColor;
             canvas.DrawPath(topBezierPath, paint);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 4f;
             paint.StrokeMiter = 10;
             canvas.Save();
@@ -223,7 +223,7 @@ namespace weltaRia.MelbeMex.CustomControls
             nextButtonArrowPath.LineTo(172.32f, 19.83f);
             nextButtonArrowPath.Close();
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             nextButtonArrowPath.SetFillType(Android.Graphics.Path.FillType.EvenOdd);
             paint.SetStyle(Android.Graphics.Paint.Style.Fill);
             paint.Color = (Android.Graphics.Color)(ColorWrapper)AppWhiteColor;
@@ -237,7 +237,7 @@ namespace weltaRia.MelbeMex.CustomControls
             nextButtonOvalPath.Reset();
             nextButtonOvalPath.AddOval(nextButtonOvalRect, Android.Graphics.Path.Direction.Cw);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 4f;
             paint.StrokeMiter = 10;
             canvas.Save();
@@ -255,7 +255,7 @@ namespace weltaRia.MelbeMex.CustomControls
             etaSeparatorLinePath.MoveTo(46.88f, 5.2f);
             etaSeparatorLinePath.LineTo(46.88f, 44.9f);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 1f;
             paint.StrokeMiter = 10;
             canvas.Save();
@@ -305,12 +305,12 @@ namespace weltaRia.MelbeMex.CustomControls
             topBezierPath.CubicTo(mainFrame.Right - 2.5f, mainFrame.Bottom - 53.55f, mainFrame.Right - 11.49f, mainFrame.Top + 1.05f, mainFrame.Right - 22.54f, mainFrame.Top + 1.05f);
             topBezierPath.Close();
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.SetStyle(Android.Graphics.Paint.Style.Fill);
             paint.Color = (Android.Graphics.Color)(ColorWrapper)AppMainColor;
             canvas.DrawPath(topBezierPath, paint);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 4f;
             paint.StrokeMiter = 10;
             canvas.Save();
@@ -336,7 +336,7 @@ namespace weltaRia.MelbeMex.CustomControls
             nextButtonArrowPath.LineTo(mainFrame.Right - 23.18f, mainFrame.Bottom - 47.67f);
             nextButtonArrowPath.Close();
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             nextButtonArrowPath.SetFillType(Android.Graphics.Path.FillType.EvenOdd);
             paint.SetStyle(Android.Graphics.Paint.Style.Fill);
             paint.Color = (Android.Graphics.Color)(ColorWrapper)AppWhiteColor;
@@ -356,7 +356,7 @@ namespace weltaRia.MelbeMex.CustomControls
             nextButtonOvalPath.CubicTo(mainFrame.Right - 15.92f, mainFrame.Bottom - 54.44f, mainFrame.Right - 10.55f, mainFrame.Bottom - 49.07f, mainFrame.Right - 10.55f, mainFrame.Bottom - 42.46f);
             nextButtonOvalPath.Close();
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.StrokeWidth = 4f;
             paint.StrokeMiter = 10;
             canvas.Save();
@@ -380,7 +380,7 @@ namespace weltaRia.MelbeMex.CustomControls
             // Left + 43, which gives the segment a flat right side.
             etaBezierPath.CubicTo(mainFrame.Left + 33.68f, mainFrame.Bottom - 24.45f, mainFrame.Left + 43f, mainFrame.Bottom - 24.45f, mainFrame.Left + 43f, mainFrame.Bottom - 24.45f);
             paint.Reset();
-            paint.Flags = Android.Graphics.PaintFlags.Antialias;
+            paint.Flags = Android.Graphics.PaintFlags.AntiAlias;
             paint.SetStyle(Android.Graphics.Paint.Style.Fill);
             paint.Color = (Android.Graphics.Color)(ColorWrapper)strokeColor;
             canvas.DrawPath(etaBezierPath, paint);

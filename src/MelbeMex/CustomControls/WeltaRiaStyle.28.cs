@@ -1,8 +1,6 @@
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.Graphics.Drawables.Shapes;
 using Android.Widget;
 using System;
 using Android.OS;

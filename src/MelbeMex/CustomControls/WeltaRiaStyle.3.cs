@@ -2,7 +2,6 @@ using System;
 using Android.Content;
 using Android.Graphics;
 using Android.Text;
-using weltaRia.Droid.Controls;
 
 namespace weltaRia.MelbeMex.CustomControls
 {

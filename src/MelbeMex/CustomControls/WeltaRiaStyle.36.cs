@@ -4,7 +4,6 @@ using Java.Lang;
 using Android.Graphics;
 using Android.Content;
 
-using weltaRia.MelbeMex.Models;
 
 namespace weltaRia.MelbeMex.CustomControls
 {

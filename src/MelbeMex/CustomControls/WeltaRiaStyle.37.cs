@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using MelbeMex.Droid;
 using Android.Graphics;
 
 namespace weltaRia.MelbeMex.CustomControls

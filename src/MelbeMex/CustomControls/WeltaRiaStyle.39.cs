@@ -5,14 +5,11 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Android.Text.Style;
 using Android.Text;
 using Android.Views.InputMethods;
 using Android.Text.Method;
-using Android.Graphics.Drawables;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using weltaRia.MelbeMex.ModelTable;
 
 namespace weltaRia.MelbeMex.CustomControls
 {

@@ -2,13 +2,10 @@ namespace weltaRia.MelbeMex.CustomControls {
     using Android.App;
     using Android.Content;
     using Android.Graphics;
-    using Android.Graphics.Drawables;
-    using Android.Graphics.Drawables.Shapes;
     using Android.OS;
     using Android.Runtime;
     using Android.Util;
     using Android.Views;
-    using Android.Views.Animations;
     using Android.Widget;
     using Java.Lang;
     

@@ -1,7 +1,5 @@
 using Android.Graphics;
 using Android.Text;
-using Com.Google.Android.Gms.Maps.Model;
-using weltaRia.Droid;
 
 namespace weltaRia.MelbeMex.CustomControls
 {

@@ -9,7 +9,7 @@ namespace weltaRia.MelbeMex.CustomControls
     /// Shared drawing support whose nested caches hold one Paint, RectF and Path set per icon, so
     /// drawing reuses these objects instead of allocating new ones each frame.
     /// </summary>
-    public class WeltaRiaStyle
+    public partial class WeltaRiaStyle
     {
         /// <summary>
         /// How a drawing is scaled into a target rectangle that may have a different aspect ratio.
@@ -248,45 +248,6 @@ namespace weltaRia.MelbeMex.CustomControls
             internal static Path OvalPath = new Path();
             internal static RectF BezierRect = new RectF();
             internal static Path BezierPath = new Path();
-        }
-
-        /// <summary>
-        /// One bezier and four rectangles, each with its own RectF and Path so that none of them
-        /// has to be rebuilt when another changes.
-        /// </summary>
-        internal static class CacheForQJump
-        {
-            // Cache
-            internal static Paint Paint = new Paint();
-            internal static RectF QJumpGroup = new RectF();
-            internal static RectF BezierRect = new RectF();
-            internal static Path BezierPath = new Path();
-            internal static RectF RectangleRect = new RectF();
-            internal static Path RectanglePath = new Path();
-            internal static RectF Rectangle2Rect = new RectF();
-            internal static Path Rectangle2Path = new Path();
-            internal static RectF Rectangle3Rect = new RectF();
-            internal static Path Rectangle3Path = new Path();
-            internal static RectF Rectangle4Rect = new RectF();
-            internal static Path Rectangle4Path = new Path();
-        }
-
-        /// <summary>
-        /// Two ovals and a bezier for the fare estimate disclaimer icon, all drawn with the single
-        /// cached Paint.
-        /// </summary>
-        internal static class CacheForEstimateDisclaimer
-        {
-            // Cache
-            internal static Paint Paint = new Paint();
-            internal static RectF FareEstimateDisclaimerGroup = new RectF();
-            internal static RectF OvalRect = new RectF();
-            internal static Path OvalPath = new Path();
-            internal static RectF Oval2Rect = new RectF();
-            internal static Path Oval2Path = new Path();
-            internal static RectF BezierRect = new RectF();
-            internal static Path BezierPath = new Path();
-
         }
     }
 }

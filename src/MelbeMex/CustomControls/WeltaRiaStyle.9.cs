@@ -59,7 +59,7 @@ namespace weltaRia.MelbeMex.CustomControls
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Style.Fill);
-            paint.Color = AppWhiteColor;
+            paint.Color = new Color(AppWhiteColor);
             // Shapes are drawn in source order, so any later shape that overlaps an earlier one
             // paints over it.
             canvas.DrawPath(OvalPath, paint);
@@ -146,7 +146,7 @@ namespace weltaRia.MelbeMex.CustomControls
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Style.Fill);
-            paint.Color = AppMainColor;
+            paint.Color = new Color(AppMainColor);
             canvas.DrawPath(BezierPath, paint);
 
 
@@ -214,7 +214,7 @@ namespace weltaRia.MelbeMex.CustomControls
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Style.Fill);
-            paint.Color = AppWhiteColor;
+            paint.Color = new Color(AppWhiteColor);
             canvas.DrawPath(Bezier2Path, paint);
 
 
@@ -291,7 +291,7 @@ namespace weltaRia.MelbeMex.CustomControls
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Style.Fill);
-            paint.Color = AppWhiteColor;
+            paint.Color = new Color(AppWhiteColor);
             canvas.DrawPath(Bezier3Path, paint);
 
 
@@ -339,7 +339,7 @@ namespace weltaRia.MelbeMex.CustomControls
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Style.Fill);
-            paint.Color = AppWhiteColor;
+            paint.Color = new Color(AppWhiteColor);
             canvas.DrawPath(Bezier4Path, paint);
 
 
@@ -448,7 +448,7 @@ namespace weltaRia.MelbeMex.CustomControls
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Style.Fill);
-            paint.Color = AppWhiteColor;
+            paint.Color = new Color(AppWhiteColor);
             canvas.DrawPath(Bezier5Path, paint);
 
 
@@ -726,7 +726,7 @@ namespace weltaRia.MelbeMex.CustomControls
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Style.Fill);
-            paint.Color = AppWhiteColor;
+            paint.Color = new Color(AppWhiteColor);
             canvas.DrawPath(Bezier6Path, paint);
         }
     }

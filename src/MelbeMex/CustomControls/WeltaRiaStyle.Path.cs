@@ -1,5 +1,4 @@
 using GalaSoft.MvvmLight.Ioc;
-using Microsoft.AppCenter.Crashes;
 using weltaRia.MelbeMex;
 using Android.Graphics;
 using Android.Util;

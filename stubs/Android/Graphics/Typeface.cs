@@ -1,0 +1,41 @@
+// Stand-in for Android.Graphics.Typeface: a SkiaSharp SKTypeface loaded from the app's assets.
+using System.IO;
+using Android.Content.Res;
+using SkiaSharp;
+
+namespace Android.Graphics
+{
+    public class Typeface : Java.Lang.Object
+    {
+        internal SKTypeface SK { get; }
+
+        Typeface(SKTypeface typeface) { SK = typeface; }
+
+        static Typeface _default;
+
+        /// <summary>The machine's default sans-serif font.</summary>
+        public static Typeface Default => _default ??= new Typeface(SKFontManager.Default.MatchFamily("sans-serif") ?? SKTypeface.Default);
+
+        /// <summary>
+        /// Loads a font file from the app's assets. Android throws when the asset is missing; here
+        /// the machine's default font is used instead, because the app's font asset
+        /// (HelveticaNeue.ttf) is missing art and is not shipped.
+        /// </summary>
+        public static Typeface CreateFromAsset(AssetManager mgr, string path)
+        {
+            try
+            {
+                using (var stream = mgr.Open(path))
+                {
+                    var typeface = SKTypeface.FromStream(stream);
+                    if (typeface != null)
+                        return new Typeface(typeface);
+                }
+            }
+            catch (IOException)
+            {
+            }
+            return Default;
+        }
+    }
+}
