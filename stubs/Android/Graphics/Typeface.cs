@@ -1,5 +1,6 @@
 // Stand-in for Android.Graphics.Typeface: a SkiaSharp SKTypeface loaded from the app's assets.
 using System.IO;
+using System.Linq;
 using Android.Content.Res;
 using SkiaSharp;
 
@@ -13,8 +14,22 @@ namespace Android.Graphics
 
         static Typeface _default;
 
-        /// <summary>The machine's default sans-serif font.</summary>
-        public static Typeface Default => _default ??= new Typeface(SKFontManager.Default.MatchFamily("sans-serif") ?? SKTypeface.Default);
+        /// <summary>
+        /// The machine's sans-serif font, as Android's default is sans-serif. Skia's font manager
+        /// here knows no "sans-serif" alias, so the first installed family with "Sans" in its name
+        /// (and not "Mono") is taken, else Skia's default.
+        /// </summary>
+        public static Typeface Default => _default ??= new Typeface(DefaultSans());
+
+        static SKTypeface DefaultSans()
+        {
+            var fonts = SKFontManager.Default;
+            var alias = fonts.MatchFamily("sans-serif");
+            if (!string.IsNullOrEmpty(alias?.FamilyName))
+                return alias;
+            var family = fonts.FontFamilies.FirstOrDefault(f => f.Contains("Sans") && !f.Contains("Mono"));
+            return (family == null ? null : fonts.MatchFamily(family)) ?? SKTypeface.Default;
+        }
 
         /// <summary>
         /// Loads a font file from the app's assets. Android throws when the asset is missing; here
