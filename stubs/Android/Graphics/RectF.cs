@@ -22,6 +22,11 @@ namespace Android.Graphics
         public float CenterX() => (Left + Right) * 0.5f;
         public float CenterY() => (Top + Bottom) * 0.5f;
 
+        /// <summary>Equal when all four edges are equal, as Android compares rectangles.</summary>
+        public override bool Equals(object obj) =>
+            obj is RectF r && r.Left == Left && r.Top == Top && r.Right == Right && r.Bottom == Bottom;
+        public override int GetHashCode() => System.HashCode.Combine(Left, Top, Right, Bottom);
+
         public override string ToString() => $"RectF({Left}, {Top}, {Right}, {Bottom})";
 
         internal SKRect ToSK() => new SKRect(Left, Top, Right, Bottom);
