@@ -1,0 +1,56 @@
+// Stand-in for Android.Graphics.Typeface: a SkiaSharp SKTypeface loaded from the app's assets.
+using System.IO;
+using System.Linq;
+using Android.Content.Res;
+using SkiaSharp;
+
+namespace Android.Graphics
+{
+    public class Typeface : Java.Lang.Object
+    {
+        internal SKTypeface SK { get; }
+
+        Typeface(SKTypeface typeface) { SK = typeface; }
+
+        static Typeface _default;
+
+        /// <summary>
+        /// The machine's sans-serif font, as Android's default is sans-serif. Skia's font manager
+        /// here knows no "sans-serif" alias, so the first installed family with "Sans" in its name
+        /// (and not "Mono") is taken, else Skia's default.
+        /// </summary>
+        public static Typeface Default => _default ??= new Typeface(DefaultSans());
+
+        static SKTypeface DefaultSans()
+        {
+            var fonts = SKFontManager.Default;
+            var alias = fonts.MatchFamily("sans-serif");
+            if (!string.IsNullOrEmpty(alias?.FamilyName))
+                return alias;
+            var family = fonts.FontFamilies.FirstOrDefault(f => f.Contains("Sans") && !f.Contains("Mono"));
+            return (family == null ? null : fonts.MatchFamily(family)) ?? SKTypeface.Default;
+        }
+
+        /// <summary>
+        /// Loads a font file from the app's assets. Android throws when the asset is missing; here
+        /// the machine's default font is used instead, because the app's font asset
+        /// (HelveticaNeue.ttf) is missing art and is not shipped.
+        /// </summary>
+        public static Typeface CreateFromAsset(AssetManager mgr, string path)
+        {
+            try
+            {
+                using (var stream = mgr.Open(path))
+                {
+                    var typeface = SKTypeface.FromStream(stream);
+                    if (typeface != null)
+                        return new Typeface(typeface);
+                }
+            }
+            catch (IOException)
+            {
+            }
+            return Default;
+        }
+    }
+}
