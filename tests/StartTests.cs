@@ -40,6 +40,8 @@ namespace weltaRia.Tests
             Assert.True(Shows("imgMenu"));
             Assert.Null(Device.Tap("imgMenu"));
             Assert.True(Shows("llNavigationMenu"));
+            foreach (var icon in new[] { "imgMenu", "imgMenuSettings", "imgMenuPromotions" })
+                Assert.NotNull(((Android.Widget.ImageView)Device.Find(icon)).Bitmap);
             Assert.NotNull(Device.CurrentActivity);
         }
 

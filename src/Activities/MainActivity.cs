@@ -1,10 +1,12 @@
 using Android.App;
+using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
 using weltaRia.Fragments;
 using weltaRia.Fragments.Dialogs;
 using weltaRia.Managers;
+using weltaRia.MelbeMex.CustomControls;
 using weltaRia.MelbeMex.Managers;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
@@ -31,6 +33,9 @@ namespace weltaRia.Activities
             _imgMenu = FindViewById<ImageView>(Resource.Id.imgMenu);
             _llNavigationMenu = FindViewById<LinearLayout>(Resource.Id.llNavigationMenu);
             _imgMenu.Click += (sender, args) => ToggleNavigationMenu();
+            _imgMenu.SetImageBitmap(WeltaRiaStyle.ImageOfMenuCanvas(new PointF(48, 48)));
+            FindViewById<ImageView>(Resource.Id.imgMenuSettings).SetImageBitmap(WeltaRiaStyle.ImageOfSettings(new PointF(24, 24), WeltaRiaStyle.AppMainColor));
+            FindViewById<ImageView>(Resource.Id.imgMenuPromotions).SetImageBitmap(WeltaRiaStyle.ImageOfPromotions(this, new PointF(24, 24), WeltaRiaStyle.AppMainColor, "$"));
             FindViewById<LinearLayout>(Resource.Id.menuSettings).Click += (sender, args) =>
             {
                 CloseNavigationMenu();

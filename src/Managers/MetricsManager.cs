@@ -1,3 +1,4 @@
+// Stand-in for the analytics service (Google Tag Manager): each event goes to the Android log.
 using Android.Util;
 using weltaRia.MelbeMex.Interfaces;
 

@@ -190,6 +190,7 @@ namespace AndroidStub
                 line.Append(name ?? "-").Append(' ').Append(v.GetType().Name);
                 if (!string.IsNullOrEmpty(text)) line.Append(" \"").Append(text.Replace("\n", " / ")).Append('"');
                 else if (v is TextView tv && !string.IsNullOrEmpty(tv.Hint)) line.Append(" (hint \"").Append(tv.Hint).Append("\")");
+                if (v is ImageView iv && iv.Bitmap != null) line.Append($" [image {iv.Bitmap.Width}x{iv.Bitmap.Height}]");
                 if (!v.Enabled) line.Append(" [disabled]");
                 if (v is CompoundButton cb && cb.Checked) line.Append(" [checked]");
                 if (v.Selected) line.Append(" [selected]");
