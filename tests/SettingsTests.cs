@@ -47,10 +47,10 @@ namespace weltaRia.Tests
             Tap("txt_carType:2");
             Tap("btnDone");
             Tap("txtChangePayment");
-            Tap("txtPaymentMethodName:3");
-            Tap("txtPaymentMethodName:1");
+            Tap("lblItemName:3");
+            Tap("lblItemName:1");
             Assert.Equal(Device.Tap("btnDone"), "btnDone is disabled");
-            Tap("txtPaymentMethodName:2");
+            Tap("lblItemName:2");
             Tap("btnDone");
             Assert.Equal("Maxi", Text("txtRoundTripDetails"));
             Assert.Equal("In App", Text("txtPaymentMethod"));
@@ -79,7 +79,7 @@ namespace weltaRia.Tests
             server.Store.Customers[0].Cards.Clear();
             OpenSettings();
             Tap("txtChangePayment");
-            Tap("txtPaymentMethodName:2");
+            Tap("lblItemName:2");
             Tap("btnDone");
             Tap("btnSave");
             Assert.True(UiThread.WaitFor(() => Shows("dialog: Update failed")));

@@ -100,32 +100,16 @@ namespace weltaRia.MelbeMex.Managers
         #region Registration
 
         /// <summary>
-        /// Registers the card for the signed-in rider, then refreshes the rider's registered cards
-        /// in AppSettings and calls back with true; any failure calls back with false.
+        /// Registers the card for the signed-in rider, then reloads the rider's data (the registered cards
+        /// with it) and calls back with true; any failure calls back with false.
         /// </summary>
         public async Task RegisterCreditCard(CCRegistrationDetails registration, Action<bool> onRegistered)
         {
             var request = RequestHelper.Instance.CreateAppRequest<UpdateCreditCardRequestData>();
             request.Data = new UpdateCreditCardRequestData { Registration = registration };
             var response = await HttpClientManager.Instance.SendRequest<AppResponse<object>, AppRequest<UpdateCreditCardRequestData>>(WebAPIUrls.Instance.RegisterCreditCard, HttpMethod.Post, request);
-            var registered = response?.Header?.Success == true && await RefreshRegisteredCreditCards();
+            var registered = response?.Header?.Success == true && await UserManager.Instance.LoadUserRelatedData();
             onRegistered?.Invoke(registered);
-        }
-
-        /// <summary>
-        /// Reads the rider's registered cards from the server into AppSettings; false when they
-        /// could not be read.
-        /// </summary>
-        private async Task<bool> RefreshRegisteredCreditCards()
-        {
-            var request = RequestHelper.Instance.CreateAppRequest<object>();
-            var response = await HttpClientManager.Instance.SendRequest<AppResponse<CustomerDataResponseData>, AppRequest<object>>(WebAPIUrls.Instance.CustomerData, HttpMethod.Post, request);
-            if (response?.Header?.Success != true || response.Data?.CreditCards == null)
-            {
-                return false;
-            }
-            AppSettings.Instance.RegisteredCreditCards = response.Data.CreditCards;
-            return true;
         }
 
         /// <summary>

@@ -26,16 +26,16 @@ namespace weltaRia.MelbeMex.Managers
 
         /// <summary>
         /// Loads what the server holds for the signed-in rider into AppSettings. Callers start it
-        /// without waiting; the screens pick the data up as it arrives.
+        /// without waiting; the screens pick the data up as it arrives. False when nothing arrived.
         /// </summary>
-        public async Task LoadUserRelatedData()
+        public async Task<bool> LoadUserRelatedData()
         {
             var request = RequestHelper.Instance.CreateAppRequest<object>();
             var response = await HttpClientManager.Instance.SendRequest<AppResponse<CustomerDataResponseData>, AppRequest<object>>(WebAPIUrls.Instance.CustomerData, HttpMethod.Post, request);
             var data = response?.Header?.Success == true ? response.Data : null;
             if (data == null)
             {
-                return;
+                return false;
             }
             var settings = AppSettings.Instance;
             settings.CustomerDetails = data.Customer;
@@ -47,6 +47,7 @@ namespace weltaRia.MelbeMex.Managers
                 settings.FavouriteRemoteLocations = data.Favourites ?? new List<FavouriteLocation>();
             }
             OnCustomerBookingDefaultsUpdate?.Invoke(this, data.Defaults);
+            return true;
         }
 
         #region Defaults and favourites

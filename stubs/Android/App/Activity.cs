@@ -76,8 +76,6 @@ namespace Android.App
         }
 
         public virtual void OnBackPressed() => Finish();
-
-        internal IEnumerable<Dialog> OpenDialogs => Dialogs;
     }
 
     public class Window : Java.Lang.Object
