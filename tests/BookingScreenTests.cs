@@ -125,6 +125,7 @@ namespace weltaRia.Tests
 
             Show(new BookingStatusCancelledFragment(bookings[0]));
             Assert.Equal("Cancelled", Text("toolbarTitle"));
+            Assert.Contains("toolbar:" + System.Environment.NewLine, Device.Screen());
             Assert.Equal(new[] { "3 Elm Rd", "Hawthorn, VIC", "As directed" }, new[] { Text("txtAddressFrom"), Text("txtSuburbFrom"), Text("txtAddressTo") });
             Assert.Equal(new[] { "Silver Service", "SS-0301", "Luxury", "#7001", "In Vehicle(Cash/Card)" },
                 new[] { Text("txtCompany"), Text("txtLicencePlate"), Text("txtVehicleType"), Text("txtBookingNumber"), Text("txtPaymentType") });
@@ -139,6 +140,14 @@ namespace weltaRia.Tests
             Assert.Equal(new System.DateTime(2025, 5, 2, 18, 0, 0, System.DateTimeKind.Utc).ToLocalTime().ToString("%h:mm tt"), Text("txtPickUpTime"));
             Assert.True(Shows("txtCancellationFeeLabel") && Shows("txtPickUpTime") && Shows("txtArrivalTime"));
             Assert.False(Shows("llLicence") || Shows("llVehicleType") || Shows("txtNoJobFeeLabel"));
+
+            // The next screen's title replaces the status in the toolbar.
+            Device.Back();
+            Device.Settle(100);
+            Assert.Null(Device.Tap("imgMenu"));
+            Assert.Null(Device.Tap("menuSettings"));
+            Device.Settle(100);
+            Assert.Equal("Settings", Text("toolbarTitle"));
         }
 
         [Theory]
@@ -175,7 +184,7 @@ namespace weltaRia.Tests
             var toolbar = UiThread.Invoke(() => Device.CurrentActivity.FindViewById<Toolbar>(Resource.Id.toolbar));
             Show(new NetworkSelectionFragment(ref toolbar, original, networks, reported.Add));
             Assert.Equal(Resource.Color.brandTextColorTint, toolbar.BackgroundResource);
-            Assert.Contains("toolbar: Network Selection", Device.Screen());
+            Assert.Equal("Network Selection", Text("toolbarTitle"));
             Assert.True(RowSelected(2) && !RowSelected(3));
             Assert.Equal("btnDone is disabled", Device.Tap("btnDone"));
 

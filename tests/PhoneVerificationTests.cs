@@ -34,7 +34,7 @@ namespace weltaRia.Tests
                 AppSettings.Instance.CustomerDetails = new CustomerDetails { CustomerID = pendingCustomerId, Email = "sam.new@example.com" };
             UiThread.Invoke(() => FragmentsManager.Instance.AddFragment((AppCompatActivity)Device.CurrentActivity, Resource.Id.flFragmentContainer, create()));
             Device.Settle(100);
-            Assert.Contains("toolbar: Phone Verification", Device.Screen());
+            Assert.Equal("Phone Verification", ((Android.Widget.TextView)Device.Find("toolbarTitle")).Text);
         }
 
         private Server.Customer Customer(string id) => _server.Store.Customers.FirstOrDefault(c => c.CustomerID == id);
@@ -55,7 +55,8 @@ namespace weltaRia.Tests
         public void RegistrationRightCodeSignsInAndStartsANewMainScreen()
         {
             Show(() => new PhoneVerificationFragment(typeof(RegistrationFragment)));
-            Device.Type("txtVerificationCode", "1357");
+            // The field's maxLength of 4 refuses the fifth key.
+            Device.Type("txtVerificationCode", "13579");
 
             Assert.True(UiThread.WaitFor(() => Device.CurrentActivity is MainActivity m && m != _activity && Device.Activities.Count == 1));
             Assert.True(_activity.IsDestroyed);

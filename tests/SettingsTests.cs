@@ -70,6 +70,13 @@ namespace weltaRia.Tests
             Tap("menuSettings");
             Assert.Equal(new[] { "Maxi", "In App" }, new[] { Text("txtRoundTripDetails"), Text("txtPaymentMethod") });
             Assert.False(SaveEnabled);
+
+            // Back from the fare picker, without Done, leaves the fare and its payment as they were.
+            Tap("txtChangeFare");
+            Device.Back();
+            Device.Settle(100);
+            Assert.Equal(new[] { "Metered", "In App" }, new[] { Text("txtFareType"), Text("txtPaymentMethod") });
+            Assert.False(SaveEnabled);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using Android.App;
+using Android.Widget;
 using AndroidX.AppCompat.App;
 using weltaRia.Interfaces;
 using weltaRia.Managers;
@@ -24,9 +25,24 @@ namespace weltaRia.Activities
                 return;
             }
             SupportActionBar.Show();
-            SupportActionBar.Title = title;
             SupportActionBar.SetDisplayHomeAsUpEnabled(showBackArrow);
+            ShowTitle(title, showCustomView);
+        }
+
+        /// <summary>
+        /// Writes the title where it shows: in the custom view's toolbarTitle while the custom
+        /// view is on and has one (toolbar_backbutton_title_layout), else as the bar's own title.
+        /// </summary>
+        protected void ShowTitle(string title, bool showCustomView)
+        {
             SupportActionBar.SetDisplayShowCustomEnabled(showCustomView);
+            SupportActionBar.Title = title;
+            var customTitle = showCustomView ? SupportActionBar.CustomView?.FindViewById<TextView>(Resource.Id.toolbarTitle) : null;
+            if (customTitle != null)
+            {
+                customTitle.Text = title;
+            }
+            SupportActionBar.SetDisplayShowTitleEnabled(customTitle == null);
         }
 
         public void DisplayProgressDialog(string message, bool cancelable = true)

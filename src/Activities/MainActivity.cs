@@ -30,6 +30,8 @@ namespace weltaRia.Activities
 
             _toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
             SetSupportActionBar(_toolbar);
+            // Screen titles show in the toolbar's custom title view, as the status screens' do.
+            SupportActionBar.SetCustomView(Resource.Layout.toolbar_backbutton_title_layout);
             _imgMenu = FindViewById<ImageView>(Resource.Id.imgMenu);
             _llNavigationMenu = FindViewById<LinearLayout>(Resource.Id.llNavigationMenu);
             _imgMenu.Click += (sender, args) => ToggleNavigationMenu();
@@ -91,7 +93,7 @@ namespace weltaRia.Activities
             _imgMenu.Visibility = ViewStates.Visible;
             if (SupportActionBar != null)
             {
-                SupportActionBar.Title = Title;
+                ShowTitle(Title, true);
             }
         }
 

@@ -11,8 +11,8 @@ using weltaRia.MelbeMex.Model.Common.Enums;
 namespace weltaRia.Fragments
 {
     /// <summary>
-    /// Picks a default fare type, metered or fixed price; Done reports the draft, back reports the
-    /// last committed value.
+    /// Picks a default fare type, metered or fixed price; Done reports another fare, back without
+    /// Done reports nothing.
     /// </summary>
     public class FareSelectionSettingsFragment : Fragment, IBackButton, ITitle
     {
@@ -73,7 +73,10 @@ namespace weltaRia.Fragments
 
         public void OnBackButtonClick()
         {
-            _callbackAction?.Invoke(_selectedFareType);
+            if (_selectedFareType != _initialFareType)
+            {
+                _callbackAction?.Invoke(_selectedFareType);
+            }
             FragmentsManager.Instance.RemoveFragment(Activity as AppCompatActivity, this, true);
         }
 

@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 
 using Android.Graphics;
+using Android.Graphics.Drawables;
 
 namespace weltaRia.MelbeMex.CustomControls
 {

@@ -1,5 +1,6 @@
 using System;
 using Android.Graphics;
+using Android.Graphics.Drawables;
 using Android.OS;
 
 namespace weltaRia.MelbeMex.CustomControls

@@ -1,4 +1,5 @@
 using Android.Graphics;
+using Android.Graphics.Drawables;
 using System;
 
 namespace weltaRia.MelbeMex.CustomControls

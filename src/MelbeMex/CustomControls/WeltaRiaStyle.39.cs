@@ -8,6 +8,7 @@ using Android.Widget;
 using Android.Text;
 using Android.Views.InputMethods;
 using Android.Text.Method;
+using Android.Graphics.Drawables;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 

@@ -2,10 +2,12 @@ namespace weltaRia.MelbeMex.CustomControls {
     using Android.App;
     using Android.Content;
     using Android.Graphics;
+    using Android.Graphics.Drawables;
     using Android.OS;
     using Android.Runtime;
     using Android.Util;
     using Android.Views;
+    using Android.Views.Animations;
     using Android.Widget;
     using Java.Lang;
     

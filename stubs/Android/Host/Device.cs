@@ -166,7 +166,7 @@ namespace AndroidStub
             if (a is AndroidX.AppCompat.App.AppCompatActivity compat && compat.SupportActionBar != null)
             {
                 var bar = compat.SupportActionBar;
-                sb.AppendLine(bar.IsShowing ? $"toolbar: {bar.Title}" : "toolbar: (hidden)");
+                sb.AppendLine(!bar.IsShowing ? "toolbar: (hidden)" : bar.DisplayShowTitleEnabled ? $"toolbar: {bar.Title}" : "toolbar:");
             }
             if (a.ContentView != null) Print(sb, a.ContentView, 0);
             foreach (var d in a.Dialogs.Where(d => d.IsShowing))

@@ -1,5 +1,6 @@
 // Stand-in for Android.Views.LayoutInflater: builds the view tree from the app's layout XML
-// (found through the generated weltaRia.Resource), with ids, texts, visibility and enabled state.
+// (found through the generated weltaRia.Resource), with ids, texts, an EditText's maxLength,
+// visibility and enabled state.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -61,6 +62,9 @@ namespace Android.Views
                         break;
                     case "hint" when view is Android.Widget.TextView tv:
                         tv.Hint = value;
+                        break;
+                    case "maxLength" when view is Android.Widget.EditText et:
+                        et.MaxLength = int.Parse(value);
                         break;
                     case "visibility":
                         view.Visibility = Enum.Parse<ViewStates>(value, true);

@@ -64,6 +64,24 @@ namespace Android.Widget
         }
         protected override void OnTextSet() => SelectionStart = Math.Min(SelectionStart, Text.Length);
         public InputTypes InputType { get; set; }
+
+        /// <summary>android:maxLength: as Android's length filter, what goes past it is dropped, and a key
+        /// that would only add past it changes nothing.</summary>
+        internal int MaxLength { get; set; } = int.MaxValue;
+
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                if (value != null && value.Length > MaxLength)
+                {
+                    value = value.Substring(0, MaxLength);
+                    if (value == base.Text) return;
+                }
+                base.Text = value;
+            }
+        }
     }
 
     [Flags] public enum InputTypes { ClassText = 1, ClassNumber = 2, ClassPhone = 3 }

@@ -4,7 +4,7 @@ using weltaRia.MelbeMex.Model.Common.Enums;
 namespace weltaRia.MelbeMex.Model.Entities
 {
     /// <summary>
-    /// A promotion code name and its type.
+    /// A promotion code: its name, its type, when it expires and whether it has been used.
     /// </summary>
     public class PromotionCodeDetails
     {
