@@ -7,6 +7,12 @@ using Android.Graphics;
 #elif __IOS__
 using UIKit;
 using CoreGraphics;
+#elif NETFX_CORE
+using Windows.UI;
+#endif
+using GalaSoft.MvvmLight;
+
+#if __IOS__
 namespace Android.Graphics
 {
     public class Paint
@@ -17,10 +23,7 @@ namespace Android.Graphics
         }
     }
 }
-#elif NETFX_CORE
-using Windows.UI;
 #endif
-using GalaSoft.MvvmLight;
 
 namespace weltaRia.MelbeMex.CustomControls
 {
