@@ -93,6 +93,22 @@ namespace weltaRia.Tests
         }
 
         [Fact]
+        public void ACopiedBookingKeepsItsCardSelected()
+        {
+            using var server = new TestServer();
+            server.Store.Customers[0].Cards.Add(new Card { CardId = "CC-2", CardName = "VISA ...1111" });
+            Launch();
+            var original = new Booking { PaymentMethod = BookingPaymentMethod.Card, Card = AppSettings.Instance.RegisteredCreditCards[1] };
+            var booking = AppSettings.Instance.MainMapVm.GetCurrentBooking = (Booking)original.Clone();
+            var bvm = new BookingConfirmationVm(booking);
+            Show(new BookingCreditCardSelectionFragment(ref bvm));
+            Assert.True(RowSelected(2));
+            Device.Tap("btnMakeBookingNow");
+            Assert.True(UiThread.WaitFor(() => !Shows("btnMakeBookingNow"), 2000));
+            Assert.Equal("CC-2", booking.Card.CardId);
+        }
+
+        [Fact]
         public void WithTheCardGatewayOffInAppListsNoCards()
         {
             using var server = new TestServer();

@@ -104,11 +104,10 @@ namespace weltaRia.Fragments
 
 		private void SetSelectedCC()
 		{
-			// With a card id set, the index is found by reference equality, so a card object that
-			// is not the very instance in the list gives -1; with no card id the first card is
-			// chosen.
+			// With a card id set, the index is found by matching card id, so a card not in the
+			// list gives -1; with no card id the first card is chosen.
 			var selectedIndex = !string.IsNullOrWhiteSpace(_bvm.Card?.CardId) ? _vm.RegisteredCreditCards
-				.FindIndex(cc => (object)cc == (object)_bvm.Card) : 0;
+				.FindIndex(cc => cc?.CardId == _bvm.Card.CardId) : 0;
 
 			// A miss (-1) falls back to the first card, so a previously chosen card that is no
 			// longer listed silently becomes card 0.
