@@ -34,10 +34,14 @@ namespace weltaRia.Fragments
         private Button _btnDone;
 
         /// <summary>
-        /// Leaves _vm and _callbackAction null, so this instance cannot build its view.
+        /// Leaves _callbackAction null and starts with an empty network list, so this instance shows no entries.
         /// </summary>
         public NetworkSelectionFragment()
         {
+            _vm = new NetworkSelectionVM()
+            {
+                AvailableNetworks = new List<OutloadTargetSelectionEntry>()
+            };
         }
 
         /// <summary>
