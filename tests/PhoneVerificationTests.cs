@@ -117,16 +117,17 @@ namespace weltaRia.Tests
         }
 
         [Theory]
-        [InlineData("btnResendCode")]
-        [InlineData("btnCancelRegistration")]
-        public void ServerUnreachableLeavesNoProgressDialog(string button)
+        [InlineData("btnResendCode", "Verification Code", "SMS could not be sent")]
+        [InlineData("btnCancelRegistration", "Cancellation", "Cancellation failed")]
+        public void ServerUnreachableLeavesNoProgressDialog(string button, string title, string text)
         {
             Show(() => new PhoneVerificationFragment(typeof(RegistrationFragment)));
             AppSettings.Instance.HostURL = "http://127.0.0.1:1/";
             Device.Back();
             Device.Tap(button);
-            Assert.True(UiThread.WaitFor(() => !Device.Screen().Contains("--- dialog")));
-            Assert.NotNull(Device.Find("txtVerificationCode"));
+            Assert.True(Alert(title, text));
+            Assert.Equal(2, Device.Screen().Split("--- dialog").Length);
+            Assert.Contains("txtVerificationCode", Device.Screen());
         }
 
         [Theory]

@@ -180,6 +180,11 @@ namespace weltaRia.Fragments
                                 MessageDisplayManager.Instance.DisplayAlertBox("Verification Code", response.Header?.ErrorText, Activity);
                             }
                         }
+                        else
+                        {
+                            (Activity as CommonActivity)?.HideProgressDialog();
+                            MessageDisplayManager.Instance.DisplayAlertBox("Verification Code", "SMS could not be sent", Activity);
+                        }
                     }
                 }, async () => { await CancelRegistrationAction(); });
                 dialog.Show(ParentFragmentManager, "CancelDialog");
@@ -204,6 +209,11 @@ namespace weltaRia.Fragments
                     (Activity as CommonActivity)?.HideProgressDialog();
                     MessageDisplayManager.Instance.DisplayAlertBox("Cancellation", "Cancellation failed", Activity);
                 }
+            }
+            else
+            {
+                (Activity as CommonActivity)?.HideProgressDialog();
+                MessageDisplayManager.Instance.DisplayAlertBox("Cancellation", "Cancellation failed", Activity);
             }
         }
 
