@@ -187,28 +187,42 @@ namespace weltaRia.Fragments
                 _ignoreRequest = true;
             }
 
-            // If ChangeDefaults throws, the flag stays set and the progress dialog stays open,
-            // since neither is reset on that path.
-            var data = await UserManager.Instance.ChangeDefaults(cbd);
-
-            lock (_requestLocker)
+            // If ChangeDefaults throws, the flag is cleared and the progress dialog is closed in
+            // the catch block.
+            try
             {
-                _ignoreRequest = false;
+                var data = await UserManager.Instance.ChangeDefaults(cbd);
+
+                lock (_requestLocker)
+                {
+                    _ignoreRequest = false;
+                }
+
+                // Only an explicit false counts as failure; a null response or header falls through to
+                // the success alert with a null message.
+                if (data?.Header?.Success == false)
+                {
+                    ((CommonActivity) Activity)?.HideProgressDialog();
+
+                    MessageDisplayManager.Instance.DisplayAlertBox(@"Update failed", data?.Header?.ErrorText, Activity);
+                }
+                else
+                {
+                    ((CommonActivity) Activity)?.HideProgressDialog();
+
+                    MessageDisplayManager.Instance.DisplayAlertBox(@"Update Completed", data?.Data?.Message, Activity);
+                }
             }
-
-            // Only an explicit false counts as failure; a null response or header falls through to
-            // the success alert with a null message.
-            if (data?.Header?.Success == false)
+            catch (Exception ex)
             {
+                lock (_requestLocker)
+                {
+                    _ignoreRequest = false;
+                }
+
                 ((CommonActivity) Activity)?.HideProgressDialog();
 
-                MessageDisplayManager.Instance.DisplayAlertBox(@"Update failed", data?.Header?.ErrorText, Activity);
-            }
-            else
-            {
-                ((CommonActivity) Activity)?.HideProgressDialog();
-
-                MessageDisplayManager.Instance.DisplayAlertBox(@"Update Completed", data?.Data?.Message, Activity);
+                MessageDisplayManager.Instance.DisplayAlertBox(@"Update failed", ex.Message, Activity);
             }
         }
 
