@@ -101,6 +101,7 @@ namespace weltaRia.Tests
                 var refused = await Ask();
                 Assert.Equal("No location given", refused.Header.ErrorText);
                 Assert.Equal(7, _manager.GetNearestVehicleTimeInMinutes(refused));
+                Assert.Equal(7, _manager.GetNearestVehicleTimeInMinutes(new AppResponse<GetNearbyVehiclesResponseData> { Data = new GetNearbyVehiclesResponseData() }));
                 stoppedUrl = server.Server.Url;
             }
             var hostUrl = AppSettings.Instance.HostURL;

@@ -52,7 +52,13 @@ namespace weltaRia.MelbeMex.Managers
 
             var workThread = new Thread(async () =>
             {
-                await GetNearByVehicles();
+                try
+                {
+                    await GetNearByVehicles();
+                }
+                catch (Exception)
+                {
+                }
 
                 // The interval is re-read on every cycle so a changed remote setting takes effect
                 // without recreating the timer. For example, 15 seconds gives 15000 ms.
@@ -334,7 +340,7 @@ namespace weltaRia.MelbeMex.Managers
             // If App request is failed.
             // Incase no nearest vehicles are available.
 
-            if (response?.Data == null || response?.Header?.Success == false || response?.Data?.Vehicles.Count == 0)
+            if (response?.Data == null || response?.Header?.Success == false || response?.Data?.Vehicles == null || response.Data.Vehicles.Count == 0)
             {
                 return result;
             }
