@@ -92,7 +92,7 @@ namespace weltaRia.MelbeMex.Model.Entities
                 {
                     return Place ?? "";
                 }
-                else if (AddressLine1.Contains(AddresslIne2))
+                else if (AddressLine1 != null && AddresslIne2 != null && AddressLine1.Contains(AddresslIne2))
                 {
                     // Line 2 is dropped when line 1 already contains it, so the same text is not
                     // shown twice.
@@ -520,10 +520,10 @@ namespace weltaRia.MelbeMex.Model.Entities
         /// <returns>The unit details.</returns>
         private string GetUnitDetails()
         {
-            // Here the unit comes before the number with a space, and the slash sits before the
-            // street: "3 12/High St". Trim makes the result empty when all three fields are empty.
+            // Here the unit comes before the number with a slash, and a space sits before the
+            // street: "3/12 High St". Trim makes the result empty when all three fields are empty.
             return (!string.IsNullOrEmpty(Unit))
-                 ? (Unit + " " + Number + "/" + StreetName).Trim()
+                 ? (Unit + "/" + Number + " " + StreetName).Trim()
                  : (Number + " " + StreetName).Trim();
 
         }
