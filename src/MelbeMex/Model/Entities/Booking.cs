@@ -433,6 +433,13 @@ namespace weltaRia.MelbeMex.Model.Entities
             booking.DriverRatingSubmitted = DriverRatingSubmitted;
             booking.BookingFare = BookingFare?.Clone() as BookingFare;
             booking.CompletedDateUTC = CompletedDateUTC;
+            booking.TipsEnabled = TipsEnabled;
+            booking.FixedPriceBidRange = FixedPriceBidRange;
+            booking.BidEnabled = BidEnabled;
+            booking.IsRoamingBooking = IsRoamingBooking;
+            booking.FleetAllowsPreferredService = FleetAllowsPreferredService;
+            booking.TaxiCompanyName = TaxiCompanyName;
+            booking.OutloadTargetFilter = OutloadTargetFilter;
             return booking;
         }
 
