@@ -254,10 +254,16 @@ namespace weltaRia.MelbeMex.Model.Entities
         /// <returns></returns>
         public override object Clone()
         {
-            // The cast depends on CreateInstanceForClone. OriginalTipInfo, OriginalBookingPrice,
-            // IsPreferredServiceEnabled, PreferredDriverNumber, DestinationIsNotServiced,
-            // PaymentMethod_CoPayment and the trip identifiers are not copied here.
+            // The cast depends on CreateInstanceForClone.
             BookingDetails booking = (BookingDetails)base.Clone();
+            booking.OriginalTipInfo = OriginalTipInfo?.Clone() as TipInfo;
+            booking.OriginalBookingPrice = OriginalBookingPrice?.Clone() as BookingPrice;
+            booking.IsPreferredServiceEnabled = IsPreferredServiceEnabled;
+            booking.PreferredDriverNumber = PreferredDriverNumber;
+            booking.DestinationIsNotServiced = DestinationIsNotServiced;
+            booking.PaymentMethod_CoPayment = PaymentMethod_CoPayment;
+            booking.ReturnTripBookingIdentifier = ReturnTripBookingIdentifier?.Clone() as BookingIdentifier;
+            booking.OriginalTripBookingIdentifier = OriginalTripBookingIdentifier?.Clone() as BookingIdentifier;
             booking.PaymentMethod = PaymentMethod;
             booking.Account = Account?.Clone() as BookingAccount;
             booking.Card = Card?.Clone() as CreditCardRegistration;
