@@ -70,11 +70,11 @@ namespace weltaRia.MelbeMex.Model.Entities
                 return false;
             }
 
-            // A vertical edge gives an infinite slope and a horizontal edge a zero slope, which
-            // makes x infinite or NaN.
+            // A vertical edge gives an infinite slope, so its x is the edge's own longitude; a
+            // horizontal edge gives a zero slope, which makes x infinite or NaN.
             double m = (aY - bY) / (aX - bX); // Rise over run
             double bee = (-aX) * m + aY; // y = mx + b
-            double x = (pY - bee) / m; // algebra is neat!
+            double x = aX == bX ? aX : (pY - bee) / m; // algebra is neat!
 
             return x > pX;
         }
