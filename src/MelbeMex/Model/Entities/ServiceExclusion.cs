@@ -69,8 +69,10 @@ namespace weltaRia.MelbeMex.Model.Entities
                 return false;
             }
 
-            // A vertical edge gives division by zero; a horizontal edge makes m zero and x
+            // A vertical edge crosses at its own longitude; a horizontal edge makes m zero and x
             // infinite or NaN.
+            if (aX == bX)
+                return aX > pX;
             double m = (aY - bY) / (aX - bX); // Rise over run
             double bee = (-aX) * m + aY; // y = mx + b
             double x = (pY - bee) / m; // algebra is neat!
