@@ -31,9 +31,10 @@ namespace weltaRia.MelbeMex.Model.Entities
         /// </summary>
         public void SetLastFailedDate(int maxSmsCount)
         {
-            if (DateTime.Now.AddDays(-1) > _lastTryDate && _count >= maxSmsCount)
+            if (_lastTryDate != DateTime.MinValue && DateTime.Now.AddDays(-1) > _lastTryDate && _count >= maxSmsCount)
             {
                 _count = 0;
+                _lastTryDate = DateTime.MinValue;
             }
 
             if (_count >= maxSmsCount)
