@@ -50,11 +50,13 @@ namespace weltaRia.Fragments
 		/// </summary>
 		public BookingCreditCardSelectionFragment()
 		{
+			_bvm = new BookingConfirmationVm(AppSettings.Instance.MainMapVm.GetCurrentBooking);
+			_vm = new BookingCreditCardSelectionVm(AppSettings.Instance.MainMapVm.GetCurrentBooking);
 		}
 
 		/// <summary>
-		/// Only this constructor sets _bvm and _vm; a fragment recreated through the parameterless
-		/// one has both null and OnCreateView would fail.
+		/// A fragment recreated through the parameterless constructor builds _bvm and _vm from the
+		/// current booking instead.
 		/// </summary>
 		public BookingCreditCardSelectionFragment(ref BookingConfirmationVm bvm, bool fixedPriceOnly = false)
 		{

@@ -41,15 +41,14 @@ namespace weltaRia.Fragments
         private readonly Action<CreditCardRegistration> _cardRegisteredAction;
         private List<Binding> _bindings = new List<Binding>();
 
-        public CabChargeCardEntryFragment()
+        public CabChargeCardEntryFragment() : this(null)
         {
         }
 
         public CabChargeCardEntryFragment(Type callingFragment, Action<CreditCardRegistration> cardRegisteredAction = null)
         {
-            // Only this constructor creates the view model and stores the callback. The
-            // parameterless one exists for Android to re-create the fragment, and on that path _vm
-            // stays null.
+            // The parameterless constructor exists for Android to re-create the fragment, and on
+            // that path there is no calling fragment and no callback.
             _vm = new CreditCardRegistrationVm
             {
                 CustomerDetails = AppSettings.Instance.CustomerDetails,

@@ -36,7 +36,7 @@ namespace weltaRia.Fragments
 
         private Button _btnDone;
 
-        public PaymentMethodSelectionSettingsFragment()
+        public PaymentMethodSelectionSettingsFragment() : this(default, null)
         {
         }
 

@@ -28,9 +28,9 @@ namespace weltaRia.Fragments
     {
         /// <summary>
         /// Android recreates fragments through a public parameterless constructor. When that
-        /// happens the calling type, the number and the view model keep their defaults.
+        /// happens there is no calling type and the number is empty.
         /// </summary>
-        public PhoneVerificationFragment() { }
+        public PhoneVerificationFragment() : this(null) { }
         private readonly Type _callingFragment;
         private readonly string _mobile;
         private EditText _txtVerificationCode;

@@ -44,12 +44,11 @@ namespace weltaRia.Fragments
         private bool _ignoreRequest;
 
         /// <summary>
-        /// This constructor leaves _vm and _toolbar null, so OnCreateView would fail on the first
-        /// binding if the fragment were built this way.
+        /// This constructor leaves _toolbar null and starts with no car types.
         /// </summary>
         public SettingsFragment()
         {
-            
+            _vm = new SettingsVm();
         }
 
         /// <summary>

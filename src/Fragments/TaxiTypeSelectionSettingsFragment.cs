@@ -29,7 +29,7 @@ namespace weltaRia.Fragments
         private TaxiTypeListAdapter _adapter;
         private Button _btnDone;
 
-        public TaxiTypeSelectionSettingsFragment()
+        public TaxiTypeSelectionSettingsFragment() : this(null, null)
         {
         }
 
