@@ -4,7 +4,6 @@ using weltaRia.MelbeMex.Model.Common;
 using weltaRia.MelbeMex.Model.Entities;
 using weltaRia.MelbeMex.Model.Requests;
 using weltaRia.MelbeMex.Model.Responses;
-using GoogleLocation = Android.Locations.Location;
 using System;
 using System.Linq;
 using System.Timers;
@@ -277,27 +276,27 @@ namespace weltaRia.MelbeMex.Managers
                     {
 
                         // to draw nearest vehicle on top ==> so i will check this loaction from my loaction
-                        var myLocation = new GoogleLocation("")
+                        var aLocation = new Location("")
                         {
                             Latitude = a.GEOLocation.Latitude,
                             Longitude = a.GEOLocation.Longitude
                         };
 
                        
-                       var aLocation = new GoogleLocation("")
+                       var bLocation = new Location("")
                         {
                             Latitude = b.GEOLocation.Latitude,
                             Longitude = b.GEOLocation.Longitude
                         };
 
-                       var bLocation = new GoogleLocation("")
+                       var centreLocation = new Location("")
                         {
                             Latitude = requestedLocation.Latitude,
                             Longitude = requestedLocation.Longitude
                         };
 
-                       float firstdistanceToCenter = bLocation.DistanceTo(myLocation);
-                       float secondistanceToCenter = bLocation.DistanceTo(aLocation);
+                       float firstdistanceToCenter = centreLocation.DistanceTo(aLocation);
+                       float secondistanceToCenter = centreLocation.DistanceTo(bLocation);
                        return firstdistanceToCenter.CompareTo(secondistanceToCenter);
                          }
                         );
