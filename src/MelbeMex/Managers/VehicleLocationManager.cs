@@ -93,7 +93,7 @@ namespace weltaRia.MelbeMex.Managers
                     }
 
                     // Run the request immediately without waiting for its response, then start the timer.
-                    Task<AppResponse<GetNearbyVehiclesResponseData>> nearTask = GetNearByVehicles();
+                    _ = GetNearByVehicles();
 
                         // The first request is started without awaiting it, and the timer starts
                         // at once. The first tick therefore comes one interval after this
@@ -141,8 +141,7 @@ namespace weltaRia.MelbeMex.Managers
                 return null;
             }
 
-            AppResponse<GetNearbyVehiclesResponseData> result = await GetNearByVehicles(Fleet, CarTpye);
-            return result;
+            return await GetNearByVehicles(Fleet, CarTpye);
         }
 
         /// <summary>
@@ -213,56 +212,55 @@ namespace weltaRia.MelbeMex.Managers
                             // updated in place.
                             if (AppSettings.Instance.NearByVehicles?.Count > 0)
                             {
-                              var  diffAvialableNearBy = new List<VehicleDetails>();
-                                foreach (var item in AppSettings.Instance.NearByVehicles)
+                              var  vehiclesToRemove = new List<VehicleDetails>();
+                                foreach (var storedVehicle in AppSettings.Instance.NearByVehicles)
                                 {
-                                    var  shouldAdd = true;
-                                    var haveItem = item;
-                                    foreach (var item2 in response.Data.Vehicles)
+                                    var  shouldRemove = true;
+                                    foreach (var responseVehicle in response.Data.Vehicles)
                                     {
                                         // update location of the avilabe near by vehicle to draw new location Smoothly
-                                        if (string.CompareOrdinal(item?.RouteIdentifier, item2?.RouteIdentifier) == 0)
+                                        if (string.CompareOrdinal(storedVehicle?.RouteIdentifier, responseVehicle?.RouteIdentifier) == 0)
                                         {
-                                            // should not add item that available already to the nearby list , its just updated with new loaction
-                                            shouldAdd = false;
+                                            // a vehicle still available is not removed, its just updated with new loaction
+                                            shouldRemove = false;
 
                                             // add nessasary data to smoothe marker resolve.
-                                            item.LastLocation.Latitude = item.GEOLocation.Latitude;
+                                            storedVehicle.LastLocation.Latitude = storedVehicle.GEOLocation.Latitude;
                                             // The previous position goes into LastLocation before
                                             // GEOLocation is overwritten, so the marker can
                                             // animate from the old point to the new one. Swapping
                                             // these two steps would make both points equal.
-                                            item.LastLocation.Longitude = item.GEOLocation.Longitude;
-                                            item.GEOLocation = item2?.GEOLocation;
+                                            storedVehicle.LastLocation.Longitude = storedVehicle.GEOLocation.Longitude;
+                                            storedVehicle.GEOLocation = responseVehicle?.GEOLocation;
 
                                             // The cached route and its distance are reset because
                                             // they belonged to the old position.
-                                            item.Route = null;
+                                            storedVehicle.Route = null;
 
-                                            item.RouteDistance = 0;
+                                            storedVehicle.RouteDistance = 0;
 
                                             // break if available and updated
                                             break;
                                         }
                                     }
-                                    // if shouldAdd is still true the vehicle is no longer available and it must be removed
-                                        if (shouldAdd && haveItem != null) diffAvialableNearBy.Add(haveItem);
+                                    // if shouldRemove is still true the vehicle is no longer available and it must be removed
+                                        if (shouldRemove && storedVehicle != null) vehiclesToRemove.Add(storedVehicle);
                                 }
                                 
                                     // Only the vehicles absent from the response are removed here.
                                     // When none are absent, the stored list itself is reused and
                                     // extended.
-                                    var Union = diffAvialableNearBy?.Count > 0 ? AppSettings.Instance.NearByVehicles.Except(diffAvialableNearBy).ToList() : AppSettings.Instance.NearByVehicles;
-                                    if (Union == null) Union = new List<VehicleDetails>();
+                                    var mergedVehicles = vehiclesToRemove?.Count > 0 ? AppSettings.Instance.NearByVehicles.Except(vehiclesToRemove).ToList() : AppSettings.Instance.NearByVehicles;
+                                    if (mergedVehicles == null) mergedVehicles = new List<VehicleDetails>();
 
-                                    foreach (var item3 in response.Data.Vehicles)
+                                    foreach (var newVehicle in response.Data.Vehicles)
                                     {
                                         // add only vehicles that are not in the list yet
-                                        var toReturn = Union.All(updatedNearByVehicle =>  string.CompareOrdinal(updatedNearByVehicle?.RouteIdentifier, item3?.RouteIdentifier) != 0);
-                                        if (toReturn) Union.Add(item3);
+                                        var isNew = mergedVehicles.All(updatedNearByVehicle =>  string.CompareOrdinal(updatedNearByVehicle?.RouteIdentifier, newVehicle?.RouteIdentifier) != 0);
+                                        if (isNew) mergedVehicles.Add(newVehicle);
                                     }
 
-                                     AppSettings.Instance.NearByVehicles = Union;
+                                     AppSettings.Instance.NearByVehicles = mergedVehicles;
                                     
                                 }
                                 }
@@ -302,7 +300,7 @@ namespace weltaRia.MelbeMex.Managers
                         );
                         }
                         // to take at most 5 vehicles
-                        var countOfVehicle = AppSettings.Instance.NearByVehicles?.Count >= 5 ? (int?)5 : AppSettings.Instance.NearByVehicles?.Count;
+                        var countOfVehicle = AppSettings.Instance.NearByVehicles?.Count >= 5 ? 5 : AppSettings.Instance.NearByVehicles?.Count;
                         
                       if (countOfVehicle != null) response.Data.ActiveVehicles = AppSettings.Instance.NearByVehicles?.Take(countOfVehicle.Value).ToList();
                         
