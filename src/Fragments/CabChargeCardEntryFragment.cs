@@ -113,14 +113,14 @@ namespace weltaRia.Fragments
         /// </summary>
         private async void BtnSaveCard_Click(object sender, EventArgs e)
         {
-            // Only cabchargeMinLength and isCardNumberValid are used here. Completeness is judged
+            // Only cabchargeMaxLength and isCardNumberValid are used here. Completeness is judged
             // by the length test on the next line.
-            CreditCardManager.Instance.ValidateCabChargeCardNumber(_vm.CreditCardNumber, out var cabchargeMinLength, out var isCardNumberValid, out var isCardNumberComplete);
+            CreditCardManager.Instance.ValidateCabChargeCardNumber(_vm.CreditCardNumber, out var cabchargeMaxLength, out var isCardNumberValid, out var isCardNumberComplete);
 
             // A number passes only if it is valid and its length is between 15 and
-            // cabchargeMinLength inclusive. For example, if cabchargeMinLength is 16, lengths 15
+            // cabchargeMaxLength inclusive. For example, if cabchargeMaxLength is 16, lengths 15
             // and 16 pass, and 14 or 17 fail.
-            if (!isCardNumberValid || _vm.CreditCardNumber.Length < 15 || _vm.CreditCardNumber.Length > cabchargeMinLength)
+            if (!isCardNumberValid || _vm.CreditCardNumber.Length < CreditCardManager.CabChargeMinLength || _vm.CreditCardNumber.Length > cabchargeMaxLength)
             {
                 MessageDisplayManager.Instance.DisplayAlertBox("Invalid Details", "Check card number", Activity);
                 _txtCardNumber.RequestFocus();
@@ -128,11 +128,12 @@ namespace weltaRia.Fragments
                 return;
             }
 
-            // Only the final flag, validity, matters at save time. Formatting and cursor output
+            // Only the final flag, completeness, matters at save time, as CardExpiry_Changed drops
+            // the last digit of a complete date that is not valid. Formatting and cursor output
             // are used by CardExpiry_Changed.
-            CreditCardManager.Instance.ValidateCardExpiry(_vm.ExpiryDate, out _, out _, out _, out _, out var isExpiryDateValid);
+            CreditCardManager.Instance.ValidateCardExpiry(_vm.ExpiryDate, out _, out _, out _, out _, out var isExpiryDateComplete);
 
-            if (!isExpiryDateValid)
+            if (!isExpiryDateComplete)
             {
                 MessageDisplayManager.Instance.DisplayAlertBox("Invalid Details", "Check expire date", Activity);
                 _txtExpireDate.RequestFocus();
@@ -218,7 +219,7 @@ namespace weltaRia.Fragments
             // Runs on every keystroke and also when the handler's own write below changes the
             // text, so it can re-enter once per trimmed character.
             var cardNumber = e.Text.ToString();
-            CreditCardManager.Instance.ValidateCabChargeCardNumber(cardNumber, out int minimumLength, out bool isValid, out bool isLengthValid);
+            CreditCardManager.Instance.ValidateCabChargeCardNumber(cardNumber, out int maxLength, out bool isValid, out bool isLengthValid);
 
             // A full-length number that is valid moves focus on to the expiry field. A full-length
             // invalid one loses its last character and turns red.
