@@ -31,11 +31,10 @@ namespace weltaRia.Adapters
 
         public override RecyclerView.ViewHolder OnCreateViewHolder(Android.Views.ViewGroup parent, int viewType)
         {
-            var inflater = Android.Views.LayoutInflater.From(parent.Context).Inflate(Resource.Layout.country_item, parent, false);
+            var itemView = Android.Views.LayoutInflater.From(parent.Context).Inflate(Resource.Layout.country_item, parent, false);
             // Passes ItemClick rather than the event itself, so handlers added after the holder is
             // made still fire.
-            CountryViewHolder vh = new CountryViewHolder(inflater, ItemClick);
-            return vh;
+            return new CountryViewHolder(itemView, ItemClick);
         }
 
         public override int ItemCount => _countries.Count;

@@ -20,7 +20,7 @@ namespace weltaRia.Adapters
         /// <summary>
         /// -1 means no row is selected, so all rows start dimmed.
         /// </summary>
-        private int _selectedItem = -1;
+        private int _selectedPosition = -1;
 
         public TaxiTypeListAdapter(List<CarType> items, Context context)
         {
@@ -39,13 +39,13 @@ namespace weltaRia.Adapters
 
             // Sets the state-list flag alongside the explicit recolouring below, so both mark the
             // same row.
-            holder.ItemView.Selected = position == _selectedItem;
+            holder.ItemView.Selected = position == _selectedPosition;
 
-            int color = ContextCompat.GetColor(_context, position == _selectedItem ? Resource.Color.CarTypeSelectedColor
+            int color = ContextCompat.GetColor(_context, position == _selectedPosition ? Resource.Color.CarTypeSelectedColor
                 : Resource.Color.CarTypeInactiveTextColor);
             // The selected row's separator uses the same colour as its icon and text, while dimmed
             // rows use the inactive background colour.
-            int colorSeparator = ContextCompat.GetColor(_context, position == _selectedItem ? Resource.Color.CarTypeSelectedColor
+            int colorSeparator = ContextCompat.GetColor(_context, position == _selectedPosition ? Resource.Color.CarTypeSelectedColor
                 : Resource.Color.CarTypeInactiveBackgoundColor);
 
             vh.ImgCarType.SetColorFilter(new Color(color));
@@ -59,8 +59,7 @@ namespace weltaRia.Adapters
             View itemView = LayoutInflater.From(parent.Context).
                        Inflate(Resource.Layout.CarTypeCell_Layout, parent, false);
 
-            TaxiTypeViewHolder vh = new TaxiTypeViewHolder(itemView, OnClick);
-            return vh;
+            return new TaxiTypeViewHolder(itemView, OnClick);
         }
 
         public override int ItemCount => _items.Count;
@@ -78,10 +77,10 @@ namespace weltaRia.Adapters
         {
             // Both the old and the new row are rebound so that only one stays highlighted.
             // Reselecting the current row does nothing.
-            if (position != _selectedItem)
+            if (position != _selectedPosition)
             {
-                NotifyItemChanged(_selectedItem);
-                _selectedItem = position;
+                NotifyItemChanged(_selectedPosition);
+                _selectedPosition = position;
                 NotifyItemChanged(position);
             }
         }

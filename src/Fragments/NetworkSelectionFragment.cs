@@ -93,7 +93,7 @@ namespace weltaRia.Fragments
             {
                 // Matches by Identifier, not by reference; with no match, -1 is passed to the
                 // adapter.
-                var index = _vm.AvailableNetworks.FindIndex(cc => cc.Identifier == _vm.SelectedNetwork.Identifier);
+                var index = _vm.AvailableNetworks.FindIndex(network => network.Identifier == _vm.SelectedNetwork.Identifier);
                 _adapter.SetSellectedItem(index);
             }
 

@@ -86,7 +86,7 @@ namespace weltaRia.Fragments
         private void SetSelectedPaymentMethod()
         {
             // Equality comparison of enum values; a method absent from the list gives -1.
-            var index = _vm.PaymentMethods.FindIndex(cc => cc == _vm.SelectedPaymentMethod);
+            var index = _vm.PaymentMethods.FindIndex(method => method == _vm.SelectedPaymentMethod);
             _adapter.SetSelectedItem(index);
         }
 

@@ -63,7 +63,7 @@ namespace weltaRia.Fragments
             _txtVerificationCode.TextChanged += TxtVerificationCode_TextChanged;
             SetFragmentTitle();
             _txtVerificationCode.RequestFocus();
-            InputMethodManager inputMethodManager = (InputMethodManager)((Context)Activity)?.GetSystemService(Context.InputMethodService);
+            InputMethodManager inputMethodManager = (InputMethodManager)Activity?.GetSystemService(Context.InputMethodService);
             inputMethodManager?.ShowSoftInput(_txtVerificationCode, ShowFlags.Implicit);
             return view;
         }
@@ -86,7 +86,7 @@ namespace weltaRia.Fragments
                 // verified against the customer's email.
                 if (_callingFragment == typeof(ProfileFragment))
                 {
-                    var response = await UserManager.Instance.ConfirmMobileVerificationCode(_txtVerificationCode.Text.ToString(), _mobile);
+                    var response = await UserManager.Instance.ConfirmMobileVerificationCode(_txtVerificationCode.Text, _mobile);
                     if (response?.Header?.Success == true)
                     {
                         metricsManager.TrackEvent("Phone Change Verification request success");
@@ -105,7 +105,7 @@ namespace weltaRia.Fragments
                 }
                 else
                 {
-                    var response = await UserManager.Instance.VerifyCustomer(_txtVerificationCode.Text.ToString(), _vm.CustomerDetails.Email);
+                    var response = await UserManager.Instance.VerifyCustomer(_txtVerificationCode.Text, _vm.CustomerDetails.Email);
                     if (response?.Header?.Success == true)
                     {
                         metricsManager.TrackEvent("Phone Verification request success");

@@ -47,10 +47,10 @@ namespace weltaRia.Fragments
         {
             ((MainActivity)Activity)?.RemoveNavigationMenu();
 
-            var cell = inflater.Inflate(Resource.Layout.raw_used_promocodes, container, false);
+            var view = inflater.Inflate(Resource.Layout.raw_used_promocodes, container, false);
 
-            RecyclerView rvPromocodes = cell.FindViewById<RecyclerView>(Resource.Id.rvPromocodes);
-            _llActivePromocodes = cell.FindViewById<LinearLayout>(Resource.Id.llActivePromocodes);
+            RecyclerView rvPromocodes = view.FindViewById<RecyclerView>(Resource.Id.rvPromocodes);
+            _llActivePromocodes = view.FindViewById<LinearLayout>(Resource.Id.llActivePromocodes);
 
             // The adapter gets both the active and used collections from the same view model, so
             // one list shows both.
@@ -72,7 +72,7 @@ namespace weltaRia.Fragments
             // its rows.
             rvPromocodes.LayoutChange += RvPromocodes_LayoutChange;
 
-            return cell;
+            return view;
         }
 
         #endregion

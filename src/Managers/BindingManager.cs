@@ -110,8 +110,7 @@ namespace weltaRia.Managers
 
         public ViewStates BoolToVisibility(bool value,bool useHide = false)
         {
-            var viewState = GetViewState(value, useHide);
-            return viewState;
+            return GetViewState(value, useHide);
         }
 
         /// <summary>
@@ -126,8 +125,7 @@ namespace weltaRia.Managers
             if (pm == BookingPaymentMethod.Card)
                 return ViewStates.Gone;
 
-            var viewState = GetViewState(!value,useHide);
-            return viewState;
+            return GetViewState(!value,useHide);
         }
 
         private ViewStates GetViewState(bool value, bool useHide)

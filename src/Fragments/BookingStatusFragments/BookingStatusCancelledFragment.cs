@@ -191,7 +191,7 @@ namespace weltaRia.Fragments.BookingStatusFragments
                 bool getDetails = true;
                 // A one-item list is used because the status request takes a batch of identifiers.
                 var bookings = new List<BookingIdentifier> { _vm.GetCurrentBooking?.Identifier };
-                var response = await BookingManager.Instance.GetStatusUpdateForBookings(bookings,getDetails);
+                await BookingManager.Instance.GetStatusUpdateForBookings(bookings,getDetails);
                 // This runs on a thread-pool thread after the await, and Activity may be null if
                 // the fragment was already removed by then.
                 FragmentsManager.Instance.RemoveFragment((AppCompatActivity)Activity, this, true, true);
