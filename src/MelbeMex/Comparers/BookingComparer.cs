@@ -9,27 +9,27 @@ namespace weltaRia.MelbeMex.Comparers
     /// </summary>
     public class BookingComparer : IEqualityComparer<Booking>
     {
-        public int GetHashCode(Booking co)
+        public int GetHashCode(Booking booking)
         {
-            if (co == null)
+            if (booking == null)
             {
                 return 0;
             }
-            return co.Identifier.Identifier.GetHashCode();
+            return booking.Identifier.Identifier.GetHashCode();
         }
 
-        public bool Equals(Booking x1, Booking x2)
+        public bool Equals(Booking x, Booking y)
         {
             // Same reference, including both null, counts as equal before any null check.
-            if (ReferenceEquals(x1, x2))
+            if (ReferenceEquals(x, y))
             {
                 return true;
             }
-            if (x1 == null || x2 == null)
+            if (x == null || y == null)
             {
                 return false;
             }
-            return x1.Identifier.Identifier == x2.Identifier.Identifier;
+            return x.Identifier.Identifier == y.Identifier.Identifier;
         }
     }
 }

@@ -41,8 +41,7 @@ namespace weltaRia.MelbeMex.Managers
 				Message = $"Form Android Device : {logData}"
 
 			};
-			var response = await HttpClientManager.Instance.SendRequest<AppResponse<LogResponseData>, AppRequest<LogRequestData>>(WebAPIUrls.Instance.Log, System.Net.Http.HttpMethod.Post, request);
-			return response;
+			return await HttpClientManager.Instance.SendRequest<AppResponse<LogResponseData>, AppRequest<LogRequestData>>(WebAPIUrls.Instance.Log, System.Net.Http.HttpMethod.Post, request);
 		}
 
 		static LogManager _instance = new LogManager();

@@ -454,8 +454,8 @@ namespace weltaRia.MelbeMex.Model.Entities
                 // The last comma-separated part is removed only when there are at least three
                 // parts. "Suburb, State, Country" becomes "Suburb, State", while "Suburb, State"
                 // is kept as is.
-                string[] arr = value.Split(',');
-                _autoCompleteAddressLine2 = 2 < arr.Length ? value.Substring(0, value.LastIndexOf(',')) : value;
+                string[] parts = value.Split(',');
+                _autoCompleteAddressLine2 = 2 < parts.Length ? value.Substring(0, value.LastIndexOf(',')) : value;
 
             }
         }
@@ -546,11 +546,11 @@ namespace weltaRia.MelbeMex.Model.Entities
                 else
                 {
 
-                    string strt = this.StreetAddressEx;
+                    string street = this.StreetAddressEx;
 
                     // The suburb follows a comma only when the street text is not whitespace.
                     // Otherwise the suburb is returned alone.
-                    return (!string.IsNullOrWhiteSpace(strt)) ? strt + ", " + this.Locality1 : this.Locality1;
+                    return (!string.IsNullOrWhiteSpace(street)) ? street + ", " + this.Locality1 : this.Locality1;
                 }
             }
         }

@@ -140,12 +140,12 @@ namespace weltaRia.MelbeMex.Model.Entities
                 if (null != RequestedDateLocal && default(DateTime) != RequestedDateLocal && null != PickupCurrentDateTime)
                 {
                     // this is local time
-                    return RequestedDateLocal.Value >= PickupCurrentDateTime.Value.AddSeconds((double)dateinSeconds);
+                    return RequestedDateLocal.Value >= PickupCurrentDateTime.Value.AddSeconds(dateinSeconds);
                 }
                 else if (null != RequestedDateUTC && default(DateTime) != RequestedDateUTC)
                 {
                     // this UTC time
-                    return RequestedDateUTC.Value >= DateTime.UtcNow.AddSeconds((double)dateinSeconds);
+                    return RequestedDateUTC.Value >= DateTime.UtcNow.AddSeconds(dateinSeconds);
                 }
                 // Without a usable requested date, the booking is treated as not in the future.
                 return false;
@@ -207,10 +207,10 @@ namespace weltaRia.MelbeMex.Model.Entities
                     return true;
                 }
                 DateTime utcNow = DateTime.UtcNow;
-                double num = utcNow.Subtract(StatusUpdateTime).TotalMilliseconds;
+                double elapsedMilliseconds = utcNow.Subtract(StatusUpdateTime).TotalMilliseconds;
                 // The interval setting is in seconds and is converted to milliseconds, e.g. 15
                 // becomes 15000.
-                return num > (double)(CommonHelper.Instance.GetForegroundStatusUpdateInterval() * 1000);
+                return elapsedMilliseconds > CommonHelper.Instance.GetForegroundStatusUpdateInterval() * 1000;
             }
         }
 
