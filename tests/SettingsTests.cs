@@ -49,7 +49,7 @@ namespace weltaRia.Tests
             Tap("txtChangePayment");
             Tap("lblItemName:3");
             Tap("lblItemName:1");
-            Assert.Equal(Device.Tap("btnDone"), "btnDone is disabled");
+            Assert.Equal("btnDone is disabled", Device.Tap("btnDone"));
             Tap("lblItemName:2");
             Tap("btnDone");
             Assert.Equal("Maxi", Text("txtRoundTripDetails"));

@@ -15,20 +15,20 @@ namespace Android.Graphics
         static Typeface _default;
 
         /// <summary>
-        /// The machine's sans-serif font, as Android's default is sans-serif. Skia's font manager
-        /// here knows no "sans-serif" alias, so the first installed family with "Sans" in its name
+        /// The machine's sans-serif font, as Android's default is sans-serif. Where Skia's font
+        /// manager knows no "sans-serif" alias, the first installed family with "Sans" in its name
         /// (and not "Mono") is taken, else Skia's default.
         /// </summary>
         public static Typeface Default => _default ??= new Typeface(DefaultSans());
 
         static SKTypeface DefaultSans()
         {
-            var fonts = SKFontManager.Default;
-            var alias = fonts.MatchFamily("sans-serif");
-            if (!string.IsNullOrEmpty(alias?.FamilyName))
-                return alias;
-            var family = fonts.FontFamilies.FirstOrDefault(f => f.Contains("Sans") && !f.Contains("Mono"));
-            return (family == null ? null : fonts.MatchFamily(family)) ?? SKTypeface.Default;
+            var fontManager = SKFontManager.Default;
+            var sansSerif = fontManager.MatchFamily("sans-serif");
+            if (!string.IsNullOrEmpty(sansSerif?.FamilyName))
+                return sansSerif;
+            var family = fontManager.FontFamilies.FirstOrDefault(f => f.Contains("Sans") && !f.Contains("Mono"));
+            return (family == null ? null : fontManager.MatchFamily(family)) ?? SKTypeface.Default;
         }
 
         /// <summary>

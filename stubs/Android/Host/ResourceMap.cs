@@ -95,8 +95,8 @@ namespace AndroidStub
                 var dir = Path.Combine(ResourceDir, "values");
                 if (Directory.Exists(dir))
                     foreach (var file in Directory.GetFiles(dir, "*.xml"))
-                        foreach (var c in XDocument.Load(file).Root.Elements("string"))
-                            _strings[(string)c.Attribute("name")] = c.Value;
+                        foreach (var s in XDocument.Load(file).Root.Elements("string"))
+                            _strings[(string)s.Attribute("name")] = s.Value;
             }
             return _strings.TryGetValue(name, out var v) ? v : name;
         }

@@ -18,7 +18,7 @@ namespace Server
         {
             if (string.IsNullOrWhiteSpace(request?.Header?.DeviceID))
                 return Reply.Fail("Unknown device");
-            var host = $"{context.Request.Scheme}://{context.Request.Host}/";
+            var baseUrl = $"{context.Request.Scheme}://{context.Request.Host}/";
             lock (store.Lock)
             {
                 var area = store.Area;
@@ -26,8 +26,8 @@ namespace Server
                 {
                     area.SystemID,
                     area.FixedPriceEnabled,
-                    ServiceFeeLink = host + area.ServiceFeePage,
-                    InAppDisclosureLink = host + area.InAppDisclosurePage,
+                    ServiceFeeLink = baseUrl + area.ServiceFeePage,
+                    InAppDisclosureLink = baseUrl + area.InAppDisclosurePage,
                     area.HostSettings,
                     area.AppSettings,
                     SystemConfiguration = new
