@@ -86,6 +86,7 @@ namespace weltaRia.Tests
             Assert.Equal("Kew", _bm.AddressToListViewSuburb(street));
             Assert.Equal("Kew, VIC", _bm.AddressToListViewSuburb(street, withState: true));
             Assert.Equal("8 Whiteman St, Southbank", _bm.AddressToListViewSuburb(place));
+            Assert.Equal("Crown Casino 8 Whiteman St, Southbank", place.Address.ToString());
         }
 
         [Fact]

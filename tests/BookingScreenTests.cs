@@ -98,8 +98,9 @@ namespace weltaRia.Tests
             using var server = new TestServer();
             server.Store.Customers[0].Cards.Add(new Card { CardId = "CC-2", CardName = "VISA ...1111" });
             Launch();
-            var original = new Booking { PaymentMethod = BookingPaymentMethod.Card, Card = AppSettings.Instance.RegisteredCreditCards[1] };
+            var original = new Booking { PaymentMethod = BookingPaymentMethod.Card, Card = AppSettings.Instance.RegisteredCreditCards[1], Account = new BookingAccount { UserNumber = "U1", OrderNumber = "PO-9" } };
             var booking = AppSettings.Instance.MainMapVm.GetCurrentBooking = (Booking)original.Clone();
+            Assert.Equal(new[] { "U1", "PO-9" }, new[] { booking.Account?.UserNumber, booking.Account?.OrderNumber });
             var bvm = new BookingConfirmationVm(booking);
             Show(new BookingCreditCardSelectionFragment(ref bvm));
             Assert.True(RowSelected(2));
@@ -164,6 +165,11 @@ namespace weltaRia.Tests
             Assert.Null(Device.Tap("menuSettings"));
             Device.Settle(100);
             Assert.Equal("Settings", Text("toolbarTitle"));
+
+            // Android re-creates the screen through its parameterless constructor.
+            Show(new BookingStatusCancelledFragment());
+            Assert.Equal("Cancelled", Text("toolbarTitle"));
+            Assert.Empty(UiThread.Errors);
         }
 
         [Theory]

@@ -64,10 +64,10 @@ namespace weltaRia.Fragments.BookingStatusFragments
         }
 
         /// <summary>
-        /// A parameterless constructor lets Android recreate the fragment, but then no view model
-        /// exists and the lifecycle methods that read it will throw.
+        /// A parameterless constructor lets Android recreate the fragment; it then shows an empty
+        /// booking.
         /// </summary>
-        public BookingStatusCancelledFragment() { }
+        public BookingStatusCancelledFragment() : this(new Booking { Identifier = new BookingIdentifier() }) { }
 
         #endregion
 

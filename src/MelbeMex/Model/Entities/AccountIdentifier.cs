@@ -11,11 +11,11 @@ namespace weltaRia.MelbeMex.Model.Entities
 
 		#region ICloneable implementation
 
-		public object Clone ()
+		public virtual object Clone ()
 		{
-			// Returns an AccountUserIdentifier, so a copy of the base type comes back as the
-			// derived type, with the user fields left null.
-			AccountUserIdentifier clone = new AccountUserIdentifier ();
+			// MemberwiseClone keeps the runtime type, so a derived identifier's own fields come
+			// along in the copy.
+			AccountIdentifier clone = (AccountIdentifier)MemberwiseClone ();
 			clone.AccountNumber = (AccountNumber != null) ? AccountNumber.Clone () as string : null;
 			clone.AccountPIN = (AccountPIN != null) ? AccountPIN.Clone () as string : null;
 			return clone;

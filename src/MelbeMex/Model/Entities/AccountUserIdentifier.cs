@@ -8,14 +8,12 @@ namespace weltaRia.MelbeMex.Model.Entities
 
 		#region ICloneable implementation
 		/// <summary>
-		/// Hides the base Clone, so the method that runs depends on the static type of the
-		/// reference. A call through ICloneable on this type reaches this one.
+		/// Overrides the base Clone, so the copy keeps the runtime type whatever the static type
+		/// of the reference.
 		/// </summary>
-		new public object Clone()
+		public override object Clone()
 		{
-			var clone = new AccountUserIdentifier();
-			clone.AccountNumber = (AccountNumber != null) ? AccountNumber.Clone() as string : null;
-			clone.AccountPIN = (AccountPIN != null) ? AccountPIN.Clone() as string : null;
+			var clone = (AccountUserIdentifier)base.Clone();
 			clone.UserNumber = (UserNumber != null) ? UserNumber.Clone() as string : null;
 			// Null fields stay null in the copy.
 			clone.UserPIN = (UserPIN != null) ? UserPIN.Clone() as string : null;

@@ -40,9 +40,9 @@ namespace weltaRia.MelbeMex.Model.Entities
         /// </summary>
         public bool IsAddressProvided()
         {
-            // True when either display line has visible text. Both lines fall back to Place,
-            // Locality1 or AdminLevel1, so an address with only a suburb or a city still counts as
-            // provided.
+            // True when either display line has visible text. Line 1 falls back to Place or
+            // Locality1 and line 2 to AdminLevel1, so an address with only a suburb or a city
+            // still counts as provided.
             return !string.IsNullOrWhiteSpace(AddressLine1) || !string.IsNullOrWhiteSpace(AddresslIne2);
         }
 
@@ -370,12 +370,12 @@ namespace weltaRia.MelbeMex.Model.Entities
         {
             get
             {
-                // Line 2 repeats Place when one is set. With no street it is the city. With a
-                // street it is "suburb city" when both exist and differ (ordinal, case-sensitive),
-                // otherwise whichever of the two is present.
+                // Under a Place, line 2 is the street address, then the suburb. With no street it
+                // is the city. With a street it is "suburb city" when both exist and differ
+                // (ordinal, case-sensitive), otherwise whichever of the two is present.
                 if (!string.IsNullOrEmpty(Place))
                 {
-                    return Place;
+                    return ListViewSuburb;
                 }
                 else if (string.IsNullOrEmpty(this.StreetAddress))
                 {
